@@ -49,7 +49,7 @@ namespace DataTest
         //递归方式查找文件和文件夹(完全可以不使用递归)
         public static void FindFile(String dir)
         {
-            // Recursively appends the full path of every .csv file under dir to the shared static
+            // Recursively appends the full path of every file under dir to the shared static
             // strlist. The list is never cleared here, so a second call adds duplicates. Errors
             // are shown in a message box and stop the search in that folder.
             DirectoryInfo fdir = new DirectoryInfo(dir);
@@ -58,19 +58,16 @@ namespace DataTest
                 DirectoryInfo[] dirs = fdir.GetDirectories();//获取该目录下的文件夹，并存储在dirs内
                 foreach (DirectoryInfo d in dirs)
                 {
-                    // Builds the child path by plain concatenation, so dir must end with a
-                    // backslash. Otherwise the directory and child names run together into a path
-                    // that does not exist.
-                    FindFile(fdir + d.ToString() + "\\");
+                    FindFile(d.FullName);
                 }//用递归来遍历出所有的文件夹
 
                
 
-                FileInfo[] files = fdir.GetFiles("*.csv");
+                FileInfo[] files = fdir.GetFiles();
                 foreach (FileInfo f in files)
                 {
                     // Subfolders are added before the files of the current folder.
-                    strlist.Add(fdir + f.ToString());
+                    strlist.Add(f.FullName);
                 }
                 Console.WriteLine("1");
             }

@@ -349,9 +349,9 @@ namespace DataTest
 
                         if (probeinfo.Time != "timeStart:")
                         {
-                            // The '+' and '-' characters are removed before parsing, so the value
-                            // plotted is the unsigned magnitude.
-                            double dou = Convert.ToDouble(probeinfo.Temp.Replace("+", "").Replace("-", "").Trim());
+                            // The '+' and '-' characters and the max/min marks are removed before
+                            // parsing, so the value plotted is the unsigned magnitude.
+                            double dou = Convert.ToDouble(probeinfo.Temp.Replace("+", "").Replace("-", "").TrimEnd('↑', '↓').Trim());
                             // Dates such as "2020.01.02T03:04:05" become "2020/01/02 03:04:05"
                             // before parsing.
                             DateTime dt1 = DateTime.Parse(probeinfo.Datetime.Replace(".", "/").Replace("T", " "));
@@ -362,7 +362,7 @@ namespace DataTest
 
                             if (probeinfo.Humi != null)
                             {
-                                double doub = Convert.ToDouble(probeinfo.Humi.Replace("+", "").Replace("-", "").Trim());
+                                double doub = Convert.ToDouble(probeinfo.Humi.Replace("+", "").Replace("-", "").TrimEnd('↑', '↓').Trim());
 
                                 humi[ii-1] = doub;
                             }
@@ -557,6 +557,9 @@ namespace DataTest
                 // i is the 1-based Id of the next row. It counts every kept row, including
                 // "timeStart:" rows.
                 int i = 1;
+                // The number of readings that went into each running mean so far.
+                int tempcount = 0;
+                int humicount = 0;
 
 
                 if (probelist != null)
@@ -630,6 +633,7 @@ namespace DataTest
                                 // min, max or average.
                                 if (info.Time != "timeStart:")
                                 {
+                                    tempcount++;
                                     if (maxtemp == null)
                                     {
                                         maxtemp = Convert.ToDouble(strarr[3]);
@@ -668,11 +672,10 @@ namespace DataTest
                                     else
                                     {
                                         double istemp = Convert.ToDouble(strarr[3]);
-                                        // Running mean: avg += (x - avg) / i. For readings 10 then
-                                        // 20 with i = 1 and 2, avg goes 10, then 10 + (20 - 10) /
-                                        // 2 = 15. Because i also counts "timeStart:" rows, the
-                                        // divisor is the row Id, not the number of readings.
-                                        istemp = (istemp - avgTemp.Value) / i;
+                                        // Running mean: avg += (x - avg) / n, n counting the
+                                        // readings so far. For readings 10 then 20, avg goes 10,
+                                        // then 10 + (20 - 10) / 2 = 15.
+                                        istemp = (istemp - avgTemp.Value) / tempcount;
 
                                         avgTemp = istemp + avgTemp;
                                     }
@@ -691,6 +694,8 @@ namespace DataTest
                                 info.Humi = strarr[4];
                                 if (info.Time != "timeStart:")
                                 {
+                                    tempcount++;
+                                    humicount++;
                                     if (maxtemp == null)
                                     {
                                         maxtemp = Convert.ToDouble(strarr[3]);
@@ -727,7 +732,7 @@ namespace DataTest
                                     else
                                     {
                                         double istemp = Convert.ToDouble(strarr[3]);
-                                        istemp = (istemp - avgTemp.Value) / i;
+                                        istemp = (istemp - avgTemp.Value) / tempcount;
  
                                         avgTemp = istemp +avgTemp;
                                     }
@@ -769,7 +774,7 @@ namespace DataTest
                                     else
                                     {
                                         double ishumi = Convert.ToDouble(strarr[4]);
-                                        ishumi = (ishumi - avgHumidity.Value) / i;
+                                        ishumi = (ishumi - avgHumidity.Value) / humicount;
  
                                         avgHumidity = ishumi+avgHumidity;
                                     }

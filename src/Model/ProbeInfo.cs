@@ -26,9 +26,9 @@ namespace DataTest.Model
 
         public string Datetime
         {
-            // Always built from Date and Time joined by ",Buttry", so a value assigned to this
+            // Always built from Date and Time joined by "T", so a value assigned to this
             // property is stored in m_Datetime but never returned.
-            get { return this.Date + ",Buttry" + this.Time; }
+            get { return this.Date + "T" + this.Time; }
             set { this.m_Datetime = value; }
         }
 
