@@ -21,7 +21,6 @@ namespace DataTest
             while (readTotalLength <= srcLength - lengthEachTime)
             {
                 readLength = srcStream.Read(byteArray, 0, lengthEachTime);
-                srcStream.Flush();
                 dstStream.Write(byteArray, 0, lengthEachTime);
                 dstStream.Flush();
                 // Keeps the destination offset in step with the source after each chunk.
@@ -31,7 +30,6 @@ namespace DataTest
             //读取最后的数据
             int lastReadLength = srcLength - readTotalLength;
             readLength = srcStream.Read(byteArray, 0, lastReadLength);
-            srcStream.Flush();
             dstStream.Write(byteArray, 0, lastReadLength);
             dstStream.Flush();
 
