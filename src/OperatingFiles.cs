@@ -19,11 +19,11 @@ namespace DataTest
         /// </summary>
         public string GetDeviceInfoByLanguage
         {
-            // Chooses the Chinese text when the Language setting is true. The English text also
-            // appends "s" to the countdown value.
+            // Chooses the English text when the Language setting is true, as everywhere else. The
+            // English text also appends "s" to the countdown value.
             get
             {
-                return DataTest.Properties.Settings.Default.Language ?
+                return !DataTest.Properties.Settings.Default.Language ?
                     "硬件版本号:" + SelectDevice.FirmWareInfo + ",倒计时时间:" + SelectDevice.MaxRecord + ",已经记录点数:" + SelectDevice.rowscount + ",电池容量:" + SelectDevice.Battery + "%" :
                        "Hardware version:" + SelectDevice.FirmWareInfo + ",time countdown:" + SelectDevice.MaxRecord + "s" + ",record:" + SelectDevice.rowscount + ",Battery:" + SelectDevice.Battery + "%";
             }
@@ -35,7 +35,7 @@ namespace DataTest
         {
             get
             {
-                return DataTest.Properties.Settings.Default.Language ? @"PC连接环形线，像弹琴一样顺序点击SW1-SW2之间的圆孔，点击时听到蜂鸣器响动的声音。该步骤必须完成，如果没有听到蜂鸣器响说明内探针损坏。
+                return !DataTest.Properties.Settings.Default.Language ? @"PC连接环形线，像弹琴一样顺序点击SW1-SW2之间的圆孔，点击时听到蜂鸣器响动的声音。该步骤必须完成，如果没有听到蜂鸣器响说明内探针损坏。
                 
 点击完成SW1-SW2后开始启动设置配置，配置完成后放方按键1结束启动设置炒作。
 
@@ -192,15 +192,15 @@ namespace DataTest
                 {
                     string[] stringlist = strs.Split(':');
                     string units = stringlist[1].Replace("\"", "").Replace(",", "").Replace(".", "");
-                    // Any unit other than ℃ is stored as false, so an unreadable unit value counts
-                    // as Fahrenheit.
+                    // ℃ is stored as false (Celsius) and any other unit as true, so an unreadable
+                    // unit value counts as Fahrenheit.
                     if (units == "℃")
                     {
-                        DataTest.Properties.Settings.Default.Unit = true;
+                        DataTest.Properties.Settings.Default.Unit = false;
                     }
                     else
                     {
-                        DataTest.Properties.Settings.Default.Unit = false;
+                        DataTest.Properties.Settings.Default.Unit = true;
                     }
                 }
                 if (strs.Contains("菜单语言") || strs.Contains("Menu Language"))
@@ -357,7 +357,8 @@ namespace DataTest
         /// <summary>
         /// Rewrites each CSV file found by FindFile with the probe readings and then copies it to
         /// the matching data path on the device. One CSV row is date, time, probe name, temperature
-        /// and, when present, humidity, each followed by a comma, with the unit signs removed.
+        /// and, when present, humidity, each followed by a comma, with the unit signs and the
+        /// max/min marks removed.
         /// </summary>
         public static void SaveDataFile()
         {
@@ -376,7 +377,7 @@ namespace DataTest
                 for (int result = index; result < index + SelectDevice.filesize[i]; result++)
                 {
                     ProbeInfo probeInfo = SelectDevice.probelist[result];
-                    string temp = probeInfo.Temp;
+                    string temp = probeInfo.Temp.TrimEnd('↑', '↓');
                     if (temp.Contains("℃"))
                     {
                         temp = temp.Replace("℃", "").Trim();
@@ -385,7 +386,7 @@ namespace DataTest
                     {
                         temp = temp.Replace("℉", "").Trim();
                     }
-                    string humidity = probeInfo.Humi;
+                    string humidity = probeInfo.Humi?.TrimEnd('↑', '↓');
                     if (!string.IsNullOrEmpty(humidity))
                     {
                         if (humidity.Contains("%"))
@@ -429,7 +430,7 @@ namespace DataTest
                 // Throws when oldlanguage has no value, which happens if no menu language line was
                 // matched while loading. The chosen branch decides the wording of the calibration
                 // block and of the battery line.
-                if (Form1.oldlanguage.Value)
+                if (!Form1.oldlanguage.Value)
                 {
                     txt = txt + "设备型号:\"" + DataTest.Properties.Settings.Default.DeviceName + "\",\r\n";
                     txt = txt + "启动日期:\"" + DataTest.Properties.Settings.Default.StartDate + "\",\r\n";
@@ -441,16 +442,16 @@ namespace DataTest
                     // F.
                     if (DataTest.Properties.Settings.Default.Unit)
                     {
-                        uits = "摄氏度";
+                        uits = "华氏度";
                     }
                     else
                     {
-                        uits = "华氏度";
+                        uits = "摄氏度";
                     }
 
                     txt = txt + "温度单位:\"" + uits + "\",\r\n";
                     string langugue = "";
-                    if (DataTest.Properties.Settings.Default.Language)
+                    if (!DataTest.Properties.Settings.Default.Language)
                     {
                         langugue = "中文";
                     }
@@ -540,16 +541,16 @@ namespace DataTest
                     string uits = "";
                     if (DataTest.Properties.Settings.Default.Unit)
                     {
-                        uits = "C";
+                        uits = "F";
                     }
                     else
                     {
-                        uits = "F";
+                        uits = "C";
                     }
 
                     txt = txt + "温度单位:\"" + uits + "\",\r\n";
                     string langugue = "";
-                    if (DataTest.Properties.Settings.Default.Language)
+                    if (!DataTest.Properties.Settings.Default.Language)
                     {
                         langugue = "CN";
                     }
@@ -629,7 +630,7 @@ namespace DataTest
                 sw.Close();
 
 
-                if (DataTest.Properties.Settings.Default.Language)
+                if (!DataTest.Properties.Settings.Default.Language)
                 {
                     MessageBox.Show("配置数据加标签成功!请将标签重新上电");
                 }
@@ -655,7 +656,7 @@ namespace DataTest
             String txt = "";
             try
             {
-                if (Form1.oldlanguage.Value)
+                if (!Form1.oldlanguage.Value)
                 {
                      txt = "主要特点：\r\n\r\n" +
                     "支持多国语言：使用简单方便，适合初学者快速校正配置！\r\n\r\n" +
@@ -749,7 +750,7 @@ namespace DataTest
             String txt = "";
             try
             {
-                if (Form1.oldlanguage.Value)
+                if (!Form1.oldlanguage.Value)
                 {
                     txt = "EVVETO MAX（RTT）标准版" + SelectDevice.FirmWareInfo + "硬件信息\r\n" + "硬件型号："
                         + SelectDevice.MaxRecord + "\r\n" + "已记录笔数：" + SelectDevice.rowscount +

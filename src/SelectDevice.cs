@@ -104,13 +104,13 @@ namespace DataTest
                 form1.lblmintemptime.Text = mintempdatetime;
                 if (Properties.Settings.Default.Unit)
                 {
-                    form1.lblUnit.Text = "℃";
-                    // Form1.flag records whether the unit setting is Celsius.
+                    form1.lblUnit.Text = "F";
+                    // Form1.flag records the unit the readings are in (true = Fahrenheit).
                     Form1.flag = true;
                 }
                 else
                 {
-                    form1.lblUnit.Text = "F";
+                    form1.lblUnit.Text = "℃";
                     Form1.flag = false;
                 }
                 if (avgTemp != null)

@@ -34,6 +34,10 @@ namespace DataTest
                 {
                     if (p.Time != "S/T")
                     {
+                        // The max/min mark that ReadData appends is set aside while the value is
+                        // converted, then put back.
+                        string mark = p.Temp.Substring(p.Temp.TrimEnd('↑', '↓').Length);
+                        p.Temp = p.Temp.TrimEnd('↑', '↓');
                         if (p.Temp.Contains("°F") && !p.Temp.Contains("HHH"))
                         {
                             var T = Convert.ToDouble(p.Temp.Replace("°F", "").Trim());
@@ -62,6 +66,7 @@ namespace DataTest
                             var ftoc = (T - 32) / 1.8;
                             p.Temp = ftoc.ToString("0.00");
                         }
+                        p.Temp = p.Temp + mark;
                     }
                 }
             }
@@ -71,6 +76,10 @@ namespace DataTest
                 {
                     if (p.Time != "S/T")
                     {
+                        // The max/min mark that ReadData appends is set aside while the value is
+                        // converted, then put back.
+                        string mark = p.Temp.Substring(p.Temp.TrimEnd('↑', '↓').Length);
+                        p.Temp = p.Temp.TrimEnd('↑', '↓');
                         if (p.Temp.Contains("°F") && !p.Temp.Contains("HHH"))
                         {
                             var T = Convert.ToDouble(p.Temp.Replace("°F", "").Trim());
@@ -95,13 +104,14 @@ namespace DataTest
                             var ctof = T * 1.8 + 32;
                             p.Temp = ctof.ToString("0.00");
                         }
+                        p.Temp = p.Temp + mark;
                     }
                 }
             }
         }
         /// <summary>
-        /// Validates every TextBox in the group. Boxes whose name contains "ebCalibration" are
-        /// temperature offsets: a double in the open range (-8, 8) with at most one decimal digit.
+        /// Validates every TextBox in the group. Boxes whose name does not contain "HCalibration"
+        /// (ebInnerCalibration, ebOuter0Calibration, ...) are temperature offsets: a double in the open range (-8, 8) with at most one decimal digit.
         /// All other boxes are checked as integers in -7..7. On the first bad box it focuses and
         /// selects that box, shows a message in the current language, and returns false. A group
         /// with no TextBox returns false.
@@ -115,7 +125,7 @@ namespace DataTest
                 if (ctr is TextBox)
                 {
                     check = (TextBox)ctr;
-                    if (check.Name.Contains("ebCalibration"))
+                    if (!check.Name.Contains("HCalibration"))
                     {
                         try
                         {
@@ -363,6 +373,7 @@ namespace DataTest
                             else
                             MessageBox.Show("請輸入高溫警報值！");
                             txbalarmhigh.Focus();
+                            return false;
                         }
                         if (txbalarmhysteretichigh.Text == "")
                         {
@@ -371,6 +382,7 @@ namespace DataTest
                             else
                             MessageBox.Show("請輸入高溫回響值！");
                             txbalarmhysteretichigh.Focus();
+                            return false;
                         }
                     }
                     if (txbalarmlow.Text != "" && txbalarmhystereticlow.Text != "")
@@ -429,6 +441,7 @@ namespace DataTest
                         else
                             MessageBox.Show("請輸入低溫警報值！");
                             txbalarmlow.Focus();
+                            return false;
                         }
                         if (txbalarmhystereticlow.Text == "")
                         {
@@ -437,6 +450,7 @@ namespace DataTest
                             else
                             MessageBox.Show("請輸入低溫回響值！");
                             txbalarmhystereticlow.Focus();
+                            return false;
                         }
                     }
                     return true;
@@ -702,10 +716,10 @@ namespace DataTest
             string str = Properties.Settings.Default.IntervalTime;
             if (str != "")
             {
-                // Only the last character of the stored interval is taken as the unit text, and
-                // the rest is put into the number box.
-                string str2 = str.Substring(str.Length - 1, 1);
-                mebInterval.Text = str.Substring(0, str.Length - 1);
+                // The stored interval is the number followed by the unit word, as SetData stores
+                // it ("5Minutes"): the leading digits go into the number box, the rest is the unit.
+                string str2 = str.TrimStart("0123456789".ToCharArray());
+                mebInterval.Text = str.Substring(0, str.Length - str2.Length);
                 cbinterval.Text = str2;
             }
             if (Properties.Settings.Default.IsErase == "True")
@@ -793,22 +807,22 @@ namespace DataTest
         {
             if (Properties.Settings.Default.Language)
             {
-                SetLanguage.SetLang("English", this, typeof(Settings));
-                SetLanguage.SetLang("English", this.mainform.selectdeviec, typeof(SelectDevice));
-                SetLanguage.SetLang("English", this.mainform.help, typeof(Help));
-                SetLanguage.SetLang("English", this.mainform.datalogin, typeof(Data_Login));
-                SetLanguage.SetLang("English", this.mainform.datacurve, typeof(Data_curve));
-                SetLanguage.SetLang("English", this.mainform.deviceinfo, typeof(DeviceInfo));
+                SetLanguage.SetLang("en", this, typeof(Settings));
+                SetLanguage.SetLang("en", this.mainform.selectdeviec, typeof(SelectDevice));
+                SetLanguage.SetLang("en", this.mainform.help, typeof(Help));
+                SetLanguage.SetLang("en", this.mainform.datalogin, typeof(Data_Login));
+                SetLanguage.SetLang("en", this.mainform.datacurve, typeof(Data_curve));
+                SetLanguage.SetLang("en", this.mainform.deviceinfo, typeof(DeviceInfo));
                 this.mainform.datalogin.Text = "Temperature Monitor Data Log";
             }
             else
             {
-                SetLanguage.SetLang("Chinese", this, typeof(Settings));
-                SetLanguage.SetLang("Chinese", this.mainform.selectdeviec, typeof(SelectDevice));
-                SetLanguage.SetLang("Chinese", this.mainform.help, typeof(Help));
-                SetLanguage.SetLang("Chinese", this.mainform.datalogin, typeof(Data_Login));
-                SetLanguage.SetLang("Chinese", this.mainform.datacurve, typeof(Data_curve));
-                SetLanguage.SetLang("Chinese", this.mainform.deviceinfo, typeof(DeviceInfo));
+                SetLanguage.SetLang("zh-TW", this, typeof(Settings));
+                SetLanguage.SetLang("zh-TW", this.mainform.selectdeviec, typeof(SelectDevice));
+                SetLanguage.SetLang("zh-TW", this.mainform.help, typeof(Help));
+                SetLanguage.SetLang("zh-TW", this.mainform.datalogin, typeof(Data_Login));
+                SetLanguage.SetLang("zh-TW", this.mainform.datacurve, typeof(Data_curve));
+                SetLanguage.SetLang("zh-TW", this.mainform.deviceinfo, typeof(DeviceInfo));
                 this.mainform.datalogin.Text = "溫度監測資料記錄統計程式";
             }
             this.mainform.ChangMainFormLanguage();
