@@ -92,6 +92,15 @@ namespace DataTest
         }
 
         /// <summary>
+        /// The select-device and help windows only hide when closed, which cancels the closing of
+        /// their MDI parent too; closing the main window still ends the program.
+        /// </summary>
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            e.Cancel = false;
+        }
+
+        /// <summary>
         /// Closes an open Settings window, so that it is made again from the settings just read.
         /// </summary>
         public void closesetting()

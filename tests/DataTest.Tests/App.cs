@@ -56,7 +56,7 @@ namespace DataTest.Tests
                     catch (Exception e) { error = e; }
                     finally { done.Set(); }
                 });
-                done.Wait();
+                if (!done.Wait(TimeSpan.FromMinutes(2))) throw new TimeoutException("The program did not answer.");
             }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -207,7 +207,7 @@ namespace DataTest.Tests
         public void Dispose()
         {
             answer.Stop();
-            if (Main != null)
+            if (Main != null && !Main.IsDisposed)
             {
                 foreach (Form child in Main.MdiChildren)
                 {

@@ -27,6 +27,8 @@ namespace DataTest.Tests
                 Assert.NotEmpty(ready);
                 Assert.Equal(ready.Select(d => d.Name), Form1.drivers);
                 Assert.Equal(ready.Select(d => d.VolumeLabel + "(" + d.Name + ")"), main.selectdeviec.comboBox1.Items.Cast<string>());
+                main.Close();
+                Assert.True(main.IsDisposed);
             });
         }
 
