@@ -60,7 +60,14 @@ namespace DataTest
         /// </summary>
         public long LocalDiskFreeSpace = 0;
         public long USBDiskSpace = 73374337024;
-        public string TemperUnit;
+        /// <summary>
+        /// The unit of the statistics, shown by the unit label.
+        /// </summary>
+        public string TemperUnit
+        {
+            get { return lblUnit.Text; }
+            set { lblUnit.Text = value; }
+        }
         public Point panelLocation;
         public int panelHeight;
 

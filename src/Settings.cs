@@ -591,7 +591,6 @@ namespace DataTest
                     SetProbeListTemp();
                     mainform.datalogin.dataGridView1.DataSource = null;
                     mainform.datalogin.dataGridView1.DataSource = SelectDevice.probelist;
-                    mainform.selectdeviec.CurveBind();
                     if (!Properties.Settings.Default.Unit)
                     {
                         // These are Fahrenheit-to-Celsius conversions of the nullable statistics.
@@ -615,6 +614,9 @@ namespace DataTest
                         mainform.lblmintemp.Text = SelectDevice.mintemp.Value.ToString("0.00");
                         mainform.lblavgtemp.Text = SelectDevice.avgTemp.Value.ToString("0.00");
                     }
+                    // The curve is built once the statistics are converted, since they set the
+                    // range of its temperature axis.
+                    mainform.selectdeviec.CurveBind();
                     // setcolor is posted to the UI message queue, so it runs after this handler
                     // returns and after the grid and curve have been rebound with the converted
                     // values.

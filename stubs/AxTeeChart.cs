@@ -66,6 +66,7 @@ namespace AxTeeChart
             g.DrawString(System.DateTime.FromOADate(Axis.Bottom.Minimum).ToString(Axis.Bottom.Labels.DateTimeFormat), Font, Brushes.Black, area.Left, area.Bottom + 2);
             g.DrawString(System.DateTime.FromOADate(Axis.Bottom.Maximum).ToString(Axis.Bottom.Labels.DateTimeFormat), Font, Brushes.Black, area.Right - 80, area.Bottom + 2);
             Pen[] pens = { Pens.Red, Pens.Blue };
+            g.SetClip(area);
             for (int s = 0; s < series.Count; s++)
             {
                 List<PointF> points = new List<PointF>();

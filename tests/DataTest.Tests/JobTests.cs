@@ -169,8 +169,10 @@ namespace DataTest.Tests
                 Assert.Equal(Saved, app.Messages.Last());
                 Assert.Equal("74.48", SelectDevice.probelist[1].Temp);
                 Assert.Equal("83.12↑", SelectDevice.probelist[9].Temp);
-                Assert.Equal(new[] { "83.12", "67.28", "75.20" }, new[] { main.lblmaxtemp, main.lblmintemp, main.lblavgtemp }.Select(l => l.Text));
-                Assert.Equal(83.12, main.datacurve.Controls.OfType<AxTChart>().Single().Series(0).Points.Max(p => p.Value), 6);
+                Assert.Equal(new[] { "83.12", "67.28", "75.20", "°F" }, new[] { main.lblmaxtemp, main.lblmintemp, main.lblavgtemp, main.lblUnit }.Select(l => l.Text));
+                AxTChart chart = main.datacurve.Controls.OfType<AxTChart>().Single();
+                Assert.Equal(83.12, chart.Series(0).Points.Max(p => p.Value), 6);
+                Assert.Equal(86.12, chart.Axis.Left.Maximum, 6);
                 string data = App.WaitForFile(logged, t => t.Contains("74.48"));
                 Assert.Contains("2024.05.01,08:30:00,Inner,74.48,55.2,\r\n", data);
                 Assert.Contains("2024.05.01,09:10:00,Inner,83.12,49.7,\r\n", data);
