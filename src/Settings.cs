@@ -111,7 +111,8 @@ namespace DataTest
         }
         /// <summary>
         /// Validates every TextBox in the group. Boxes whose name does not contain "HCalibration"
-        /// (ebInnerCalibration, ebOuter0Calibration, ...) are temperature offsets: a double in the open range (-8, 8) with at most one decimal digit.
+        /// (ebInnerCalibration, ebOuter0Calibration, ...) are temperature offsets: a double in the
+        /// open range (-8, 8) with at most one decimal digit.
         /// All other boxes are checked as integers in -7..7. On the first bad box it focuses and
         /// selects that box, shows a message in the current language, and returns false. A group
         /// with no TextBox returns false.
