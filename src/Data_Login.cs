@@ -22,11 +22,13 @@ namespace DataTest
         private void button1_Click(object sender, EventArgs e)
         {
             ((Form1)MdiParent).datacurve.Show();
+            ((Form1)MdiParent).datacurve.Activate();
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
             ((Form1)MdiParent).deviceinfo.Show();
+            ((Form1)MdiParent).deviceinfo.Activate();
         }
     }
 }
