@@ -464,11 +464,10 @@ namespace DataTest
             string text1 = sr1.ReadToEnd();
             sr1.Close();
 
-            // The text is split on '\n' only, so a value can still end in '\r'.
             string[] str1 = text1.Split('\n');
             for (int i = 0; i < str1.Length; i++)
             {
-                string str2 = str1[i];
+                string str2 = str1[i].TrimEnd('\r');
                 if (str2.Contains("Firmware Revision") || str2.Contains("固件版本"))
                 {
                     string[] fw = str2.Split(':');
