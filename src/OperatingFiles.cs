@@ -278,7 +278,8 @@ namespace DataTest
                 if(strs.Contains("校准数据") || strs.Contains("Calibration data"))
                 {
                     // Reads at most eight probe lines and stops early at end of file. outercount
-                    // grows by one per line read and is never reset here.
+                    // counts the probe lines of this config.
+                    Form1.outercount = 0;
                     for (int i = 0; i < 8; i++)
                     {
 

@@ -22,7 +22,7 @@ namespace DataTest
         public static Point plpoint = new Point(680, 350);
         /// <summary>
         /// Converts every probe reading in SelectDevice.probelist to the unit now saved in settings
-        /// (Unit false = Celsius). Rows whose Time is "S/T" are left as they are. Values are
+        /// (Unit false = Celsius). Rows whose Time is "timeStart:" are left as they are. Values are
         /// rewritten as strings with two decimals. For example, "98.6°F" becomes "37.00°C" and a
         /// bare "25" becomes "77.00" when going to Fahrenheit.
         /// </summary>
@@ -32,7 +32,7 @@ namespace DataTest
             {
                 foreach (var p in SelectDevice.probelist)
                 {
-                    if (p.Time != "S/T")
+                    if (p.Time != "timeStart:")
                     {
                         // The max/min mark that ReadData appends is set aside while the value is
                         // converted, then put back.
@@ -74,7 +74,7 @@ namespace DataTest
             {
                 foreach (var p in SelectDevice.probelist)
                 {
-                    if (p.Time != "S/T")
+                    if (p.Time != "timeStart:")
                     {
                         // The max/min mark that ReadData appends is set aside while the value is
                         // converted, then put back.
@@ -834,6 +834,7 @@ namespace DataTest
             this.mainform.datalogin.panel1.Height = mainheight;
             if (Form1.IsExitsOuter)//外部探針
             {
+                this.cbouter.Items.Clear();
                 for (int i = 0; i < Form1.outercount; i++)
                 {
                     this.cbouter.Items.Add(i);
