@@ -59,6 +59,8 @@ namespace DataTest.Tests
             App.Run(app =>
             {
                 Form1 main = app.StartWithLogger();
+                string info = Path.Combine(app.Logger, "PPCTLOG.INF");
+                File.WriteAllText(info, File.ReadAllText(info).Replace("\n", "\r\n"));
                 app.Load();
                 Assert.Equal(NoDataFolder, app.Messages.Single());
                 Assert.Single(main.MdiChildren.OfType<Settings>());
@@ -82,6 +84,9 @@ namespace DataTest.Tests
                 Assert.Equal(Color.Gray, grid.Rows[11].DefaultCellStyle.BackColor);
                 Assert.True(main.datalogin.button1.Enabled && main.datalogin.button4.Enabled);
                 Assert.Equal("Hardware version:V1.2,time countdown:32000s,record:21,Battery:85%", main.deviceinfo.label1.Text);
+
+                app.Load();
+                Assert.Equal(Enumerable.Range(0, 8), App.Field<ComboBox>(app.OpenSettings(), "cbouter").Items.Cast<int>());
             });
         }
 
@@ -94,6 +99,8 @@ namespace DataTest.Tests
                 app.ChooseAndLoad();
                 AxTChart chart = main.datacurve.Controls.OfType<AxTChart>().Single();
                 Assert.True(main.datacurve.Visible);
+                main.datalogin.button1.PerformClick();
+                Assert.Same(main.datacurve, main.ActiveMdiChild);
                 Assert.Equal(20, chart.Series(0).Points.Count);
                 Assert.Equal(20, chart.Series(1).Points.Count);
                 Assert.Equal(28.4, chart.Series(0).Points.Max(p => p.Value));
@@ -167,6 +174,7 @@ namespace DataTest.Tests
                 App.Field<Button>(settings, "button1").PerformClick();
 
                 Assert.Equal(Saved, app.Messages.Last());
+                Assert.Equal("0.0", SelectDevice.probelist[0].Temp);
                 Assert.Equal("74.48", SelectDevice.probelist[1].Temp);
                 Assert.Equal("83.12↑", SelectDevice.probelist[9].Temp);
                 Assert.Equal(new[] { "83.12", "67.28", "75.20", "°F" }, new[] { main.lblmaxtemp, main.lblmintemp, main.lblavgtemp, main.lblUnit }.Select(l => l.Text));
@@ -174,6 +182,7 @@ namespace DataTest.Tests
                 Assert.Equal(83.12, chart.Series(0).Points.Max(p => p.Value), 6);
                 Assert.Equal(86.12, chart.Axis.Left.Maximum, 6);
                 string data = App.WaitForFile(logged, t => t.Contains("74.48"));
+                Assert.StartsWith("2024.05.01,timeStart:,Inner,0.0,0.0,\r\n", data.TrimStart('\uFEFF'));
                 Assert.Contains("2024.05.01,08:30:00,Inner,74.48,55.2,\r\n", data);
                 Assert.Contains("2024.05.01,09:10:00,Inner,83.12,49.7,\r\n", data);
                 Assert.Contains("2024.05.01,09:55:00,Inner,71.42,68.0,\r\n", data);
@@ -196,7 +205,8 @@ namespace DataTest.Tests
         {
             App.Run(app =>
             {
-                Form1 main = app.Start();
+                Form1 main = app.StartWithLogger();
+                app.ChooseAndLoad();
                 Settings settings = app.OpenSettings();
                 Func<string[]> texts = () => new[]
                 {
@@ -220,6 +230,7 @@ namespace DataTest.Tests
                 Assert.Equal(new[] { "Save", "OK", "Help", "Device Info", "Temperature Monitor Data Log", "Curve", "Settings" }, texts());
                 Assert.StartsWith("Connect the ring cable", main.help.lblhelp.Text);
                 Assert.Equal("TempDataLog V2.2", main.Text);
+                Assert.Equal(Enumerable.Range(0, 8), App.Field<ComboBox>(settings, "cbouter").Items.Cast<int>());
             });
         }
     }
