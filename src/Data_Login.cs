@@ -21,14 +21,14 @@ namespace DataTest
 
         private void button1_Click(object sender, EventArgs e)
         {
-            ((Form1)MdiParent).datacurve.Show();
-            ((Form1)MdiParent).datacurve.Activate();
+            Form1 main = (Form1)MdiParent;
+            main.ShowChild(main.datacurve);
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            ((Form1)MdiParent).deviceinfo.Show();
-            ((Form1)MdiParent).deviceinfo.Activate();
+            Form1 main = (Form1)MdiParent;
+            main.ShowChild(main.deviceinfo);
         }
     }
 }

@@ -126,10 +126,18 @@ namespace DataTest
             SetLanguage.SetLang(Properties.Settings.Default.Language ? "en" : "zh-TW", this, typeof(Form1));
         }
 
+        /// <summary>
+        /// Shows a child window and brings it forward, for the menu and the data log's buttons.
+        /// </summary>
+        public void ShowChild(Form child)
+        {
+            child.Show();
+            child.Activate();
+        }
+
         private void tsmiSelectDevice_Click(object sender, EventArgs e)
         {
-            selectdeviec.Show();
-            selectdeviec.Activate();
+            ShowChild(selectdeviec);
         }
 
         private void tsmiSettings_Click(object sender, EventArgs e)
@@ -142,26 +150,22 @@ namespace DataTest
 
         private void tsmiDataLog_Click(object sender, EventArgs e)
         {
-            datalogin.Show();
-            datalogin.Activate();
+            ShowChild(datalogin);
         }
 
         private void tsmiCurve_Click(object sender, EventArgs e)
         {
-            datacurve.Show();
-            datacurve.Activate();
+            ShowChild(datacurve);
         }
 
         private void tsmiDeviceInfo_Click(object sender, EventArgs e)
         {
-            deviceinfo.Show();
-            deviceinfo.Activate();
+            ShowChild(deviceinfo);
         }
 
         private void tsmiHelp_Click(object sender, EventArgs e)
         {
-            help.Show();
-            help.Activate();
+            ShowChild(help);
         }
     }
 }
