@@ -10,13 +10,13 @@ namespace DataTest
         /// </summary>
         public static void CopyFile(string fromFile, string toFile, int lengthEachTime)
         {
-            FileStream srcStream = new FileStream(fromFile, FileMode.Open, FileAccess.Read);
-            FileStream dstStream = new FileStream(toFile, FileMode.Create, FileAccess.Write);
+            using FileStream srcStream = new FileStream(fromFile, FileMode.Open, FileAccess.Read);
+            using FileStream dstStream = new FileStream(toFile, FileMode.Create, FileAccess.Write);
             int readLength;
             byte[] byteArray = new byte[lengthEachTime];
-            int readTotalLength = 0;
+            long readTotalLength = 0;
 
-            int srcLength = (int)srcStream.Length;
+            long srcLength = srcStream.Length;
 
             while (readTotalLength <= srcLength - lengthEachTime)
             {
@@ -28,7 +28,7 @@ namespace DataTest
                 readTotalLength = readTotalLength + readLength;
             }
             //读取最后的数据
-            int lastReadLength = srcLength - readTotalLength;
+            int lastReadLength = (int)(srcLength - readTotalLength);
             readLength = srcStream.Read(byteArray, 0, lastReadLength);
             dstStream.Write(byteArray, 0, lastReadLength);
             dstStream.Flush();

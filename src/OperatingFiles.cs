@@ -95,7 +95,7 @@ namespace DataTest
                 {
                     File.Create(savePath).Close();
                 }
-              StreamWriter   sw = new StreamWriter(savePath);
+              using StreamWriter   sw = new StreamWriter(savePath);
                  /*开始写入 */
                 sw.WriteLine(dataInfo);
                 /* 关闭流 */
@@ -218,7 +218,7 @@ namespace DataTest
                     }
                   
                 }
-                if (strs.Contains("警报温度") || strs.Contains("Alert Temp"))
+                if ((strs.Contains("警报温度") || strs.Contains("Alert Temp")) && !strs.Contains("低警报温度") && !strs.Contains("Low Alert Temp"))
                 {
                    // The values are on the next line, where words are separated by single spaces.
                    // Tokens 1 and 2 must each hold a colon followed by a whole number, or
@@ -252,7 +252,7 @@ namespace DataTest
                     Form1.LAlarmTemp = Convert.ToInt32(value);
                     Form1.LHystereticTemp = Convert.ToInt32(value2);
                 }
-                if (strs.Contains("校准状态") || strs.Contains("Calibration"))
+                if ((strs.Contains("校准状态") || strs.Contains("Calibration")) && !strs.Contains("Calibration data"))
                 {
 
                     // The next line holds the inner probe's temperature and humidity calibration
@@ -390,13 +390,13 @@ namespace DataTest
                     string humidity = probeInfo.Humi?.TrimEnd('↑', '↓');
                     if (!string.IsNullOrEmpty(humidity))
                     {
-                        if (humidity.Contains("%"))
-                        {
-                            humidity = humidity.Replace("%", "").Trim();
-                        }
-                        else if (humidity.Contains("%RH"))
+                        if (humidity.Contains("%RH"))
                         {
                             humidity = humidity.Replace("%RH", "").Trim();
+                        }
+                        else if (humidity.Contains("%"))
+                        {
+                            humidity = humidity.Replace("%", "").Trim();
                         }
                     }
                     string str = !string.IsNullOrEmpty(probeInfo.Humi) ? ("" + probeInfo.Date + "," + probeInfo.Time + "," + probeInfo.Probename + "," + temp + "," + humidity + ",\r\n") : ("" + probeInfo.Date + "," + probeInfo.Time + "," + probeInfo.Probename + "," + temp + ",\r\n");
@@ -407,7 +407,7 @@ namespace DataTest
                 // Clears the read-only and hidden flags before overwriting, because opening such a
                 // file for writing fails with an access error.
                 fileInfo.Attributes = fileInfo.Attributes & ~FileAttributes.ReadOnly & ~FileAttributes.Hidden;
-                StreamWriter streamWriter = new StreamWriter(strlist[i], false, Encoding.Default);
+                using StreamWriter streamWriter = new StreamWriter(strlist[i], false, Encoding.Default);
                 streamWriter.Write(stringBuilder.ToString());
                 stringBuilder = null;
                 streamWriter.Close();
@@ -496,13 +496,12 @@ namespace DataTest
 
                     }
 
-                    // Throws when Form1.version is null. The outer catch then shows the message
-                    // and neither configuration file is written.
-                    if (Form1.version.Contains("SP"))
+                    // Without a version no battery voltage line is written.
+                    if (Form1.version?.Contains("SP") == true)
                     {
                         txt = txt + $"电池电压值:\"{DataTest.Properties.Settings.Default.voltage}\",\r\n";
                     }
-                    else if (Form1.version.Contains("Vb"))
+                    else if (Form1.version?.Contains("Vb") == true)
                     {
                         
                             try
@@ -594,11 +593,11 @@ namespace DataTest
 
 
                     }
-                    if (Form1.version.Contains("SP"))
+                    if (Form1.version?.Contains("SP") == true)
                     {
                         txt = txt + $"Battery voltage:\"{DataTest.Properties.Settings.Default.voltage}\",\r\n";
                     }
-                    else if (Form1.version.Contains("Vb"))
+                    else if (Form1.version?.Contains("Vb") == true)
                     {
                         try
                         {
@@ -620,15 +619,19 @@ namespace DataTest
                 }
                 // The same text goes first to the local path and then to the device configuration
                 // path. A failure on the first write leaves the device copy unchanged.
-                StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
-                sw.Write(txt);
-                /* 关闭流 */
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(path, false, Encoding.Default))
+                {
+                    sw.Write(txt);
+                    /* 关闭流 */
+                    sw.Close();
+                }
 
-                sw = new StreamWriter(SelectDevice.ConfigsPath, false, Encoding.Default);
-                sw.Write(txt);
-                /* 关闭流 */
-                sw.Close();
+                using (StreamWriter sw = new StreamWriter(SelectDevice.ConfigsPath, false, Encoding.Default))
+                {
+                    sw.Write(txt);
+                    /* 关闭流 */
+                    sw.Close();
+                }
 
 
                 if (!DataTest.Properties.Settings.Default.Language)
@@ -729,7 +732,7 @@ namespace DataTest
                 // FileInfo.Attributes throws if the file does not yet exist, so the path must
                 // already be present.
                 t.Attributes = t.Attributes & ~FileAttributes.ReadOnly & ~FileAttributes.Hidden;
-                StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
+                using StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
                 sw.Write(txt);
                 /* 关闭流 */
                 sw.Close();
@@ -770,7 +773,7 @@ namespace DataTest
                 // Same rule as for the readme: the file must exist, and its read-only and hidden
                 // flags are cleared before it is overwritten.
                 t.Attributes = t.Attributes & ~FileAttributes.ReadOnly & ~FileAttributes.Hidden;
-                StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
+                using StreamWriter sw = new StreamWriter(path, false, Encoding.Default);
                 sw.Write(txt);
                 /* 关闭流 */
                 sw.Close();
