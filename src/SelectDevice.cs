@@ -132,7 +132,7 @@ namespace DataTest
                 {
                     form1.lblmaxhumitime.Text = null;
                 }
-                if (mintemp != null)
+                if (minhumi != null)
                 {
                     form1.lblminhumitime.Text = minhumidatetime;
                 }
@@ -277,7 +277,7 @@ namespace DataTest
                     {
                         form1.panel5.Visible = false;
                         form1.panel4.Location = form1.panel5.Location;
-                        form1.panel4.Height = form1.panel4.Height + form1.panel5.Height;
+                        form1.panel4.Height = form1.panelHeight + form1.panel5.Height;
                     }
                     else
                     {
@@ -511,7 +511,7 @@ namespace DataTest
             while (true)
             {
                 string label = sr.ReadLine();
-                if (sr.EndOfStream == true)
+                if (label == null)
                 {
                     Properties.Settings.Default.Save();
                     break;
@@ -587,11 +587,11 @@ namespace DataTest
                                 sr.Close();
                                 if (j > 0)
                                 {
-                                    // i - 1 is the total number of rows so far. For example, 100
-                                    // rows in the first file give i = 101 and filesize[0] = 100.
-                                    // Another 50 rows give i = 151 and filesize[1] = 151 - 100 - 1
-                                    // = 50.
-                                    filesize[j] = i - filesize[j - 1] - 1;
+                                    // i - 1 is the total number of rows so far, less those of the
+                                    // earlier files. For example, 100 rows in the first file give
+                                    // i = 101 and filesize[0] = 100. Another 50 rows give i = 151
+                                    // and filesize[1] = 151 - 100 - 1 = 50.
+                                    filesize[j] = i - filesize.Take(j).Sum() - 1;
                                 }
                                 else
                                 {
@@ -607,8 +607,16 @@ namespace DataTest
                             // A line with no comma ends the reading of this file.
                             if (strarr.Length == 1)
                             {
+                                filesize[j] = i - filesize.Take(j).Sum() - 1;
                                 sr.Close();
                                 break;
+                            }
+                            // A reading whose temperature or humidity is not a number is passed
+                            // over, and the rest of the file is still read.
+                            double number;
+                            if (strarr.Length >= 5 && strarr[1] != "timeStart:" && (!double.TryParse(strarr[3], out number) || (strarr.Length == 6 && !double.TryParse(strarr[4], out number))))
+                            {
+                                continue;
                             }
                             ProbeInfo info = new ProbeInfo();
 
@@ -789,7 +797,7 @@ namespace DataTest
                             sr.Close();
                             if (j > 0)
                             {
-                                filesize[j] = i - filesize[j - 1] - 1;
+                                filesize[j] = i - filesize.Take(j).Sum() - 1;
                             }
                             else
                             {
@@ -845,8 +853,8 @@ namespace DataTest
                 }
                 if (maxhumi != null)
                 {
-                    // Humidity rows are searched inside one try, so a row without humidity ends
-                    // the search for the maximum.
+                    // Humidity rows are searched inside one try. A row without humidity reads
+                    // as 0.
                     try
                     {
                         foreach (ProbeInfo p in probelist)
@@ -872,6 +880,11 @@ namespace DataTest
                         foreach (ProbeInfo p in probelist)
                         {
                             string tempstr = p.Humi;
+                            // Rows without humidity are passed over.
+                            if (tempstr == null)
+                            {
+                                continue;
+                            }
                             if (tempstr.Contains("+"))
                             {
                                 tempstr = tempstr.Replace("+", "").Trim();
@@ -895,7 +908,10 @@ namespace DataTest
                 dt();
             }
             catch (Exception ex)
-            { }
+            {
+                button1.Enabled = true;
+                MessageBox.Show(ex.Message);
+            }
 
 
         }
@@ -923,6 +939,11 @@ namespace DataTest
                 maxtemp = null;
                 mintemp = null;
                 minhumi = null;
+                avgTemp = null;
+                avgHumidity = null;
+                CFLAG = false;
+                INFLAG = false;
+                README = false;
 
 
 
@@ -1097,6 +1118,11 @@ namespace DataTest
                 // Invoke from the UI thread runs ReadData synchronously here.
                 asyReadData ard = new asyReadData(ReadData);
                 this.Invoke(ard);
+            }
+            else
+            {
+                button1.Enabled = true;
+                ShowText(Donglepath);
             }
         }
         #endregion
