@@ -80,23 +80,23 @@ namespace DataTest
                         // converted, then put back.
                         string mark = p.Temp.Substring(p.Temp.TrimEnd('↑', '↓').Length);
                         p.Temp = p.Temp.TrimEnd('↑', '↓');
-                        if (p.Temp.Contains("°F") && !p.Temp.Contains("HHH"))
+                        if (p.Temp.Contains("°C") && !p.Temp.Contains("HHH"))
                         {
-                            var T = Convert.ToDouble(p.Temp.Replace("°F", "").Trim());
+                            var T = Convert.ToDouble(p.Temp.Replace("°C", "").Trim());
                             var ctof = T * 1.8 + 32;
-                            p.Temp = ctof.ToString("0.00")+"°C";
+                            p.Temp = ctof.ToString("0.00")+"°F";
                         }
-                        else if (p.Temp.Contains("°f") && !p.Temp.Contains("HHH"))
+                        else if (p.Temp.Contains("°c") && !p.Temp.Contains("HHH"))
                         {
-                            var T = Convert.ToDouble(p.Temp.Replace("°f", "").Trim());
+                            var T = Convert.ToDouble(p.Temp.Replace("°c", "").Trim());
                             var ctof = T * 1.8 + 32;
-                            p.Temp = ctof.ToString("0.00") + "°c";
+                            p.Temp = ctof.ToString("0.00") + "°f";
                         }
-                        else if (p.Temp.Contains("HHH") && p.Temp.Contains("°F"))
+                        else if (p.Temp.Contains("HHH") && p.Temp.Contains("°C"))
                         {
-                            var T = Convert.ToDouble(p.Temp.Replace("HHH", "").Replace("°F", "").Trim());
+                            var T = Convert.ToDouble(p.Temp.Replace("HHH", "").Replace("°C", "").Trim());
                             var ctof = T * 1.8 + 32;
-                            p.Temp = ctof.ToString("0.00") + "HHH"+"°C";
+                            p.Temp = ctof.ToString("0.00") + "HHH"+"°F";
                         }
                         else
                         {
@@ -910,8 +910,8 @@ namespace DataTest
                 Properties.Settings.Default.DataFolder = dirpath;
                 Properties.Settings.Default.Save();
                 dirpath = dirpath + @"\\" + mainform.Text + "(";
-                Form1.datafile = dirpath + ":" + "LogData.csv";
-                Form1.configs = dirpath + ":" + "Configs.xml";
+                Form1.datafile = dirpath + "LogData.csv";
+                Form1.configs = dirpath + "Configs.xml";
             }
         }
         private delegate void AsyncAction();
