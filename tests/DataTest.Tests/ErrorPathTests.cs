@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,8 +17,10 @@ namespace DataTest.Tests
             {
                 string data = Path.Combine(app.Logger, "LOG", "PPCTLOG.CSV");
                 List<string> lines = File.ReadAllLines(data).ToList();
+                lines[3] = "datetime:2024.05.01,08:40:00,NIST:Inner,24.1,";
                 lines.Insert(18, "END OF LOG");
                 lines.Insert(4, "datetime:2024.05.01,08:44:00,NIST:Inner,99.9,99.9,1,");
+                lines.Insert(4, "datetime:2024.05.01,08:42:00,NIST:Inner,35.0,--,");
                 File.WriteAllLines(data, lines);
                 string config = Path.Combine(app.Logger, "AW67PPCT.cfg");
                 File.WriteAllText(config, File.ReadAllText(config).Replace("Inner High:40,", "Inner High:forty,"));
@@ -29,14 +32,24 @@ namespace DataTest.Tests
                 Form1 main = app.StartWithLogger();
                 app.ChooseAndLoad();
 
-                // The line of seven fields is skipped and the line without a comma ends the file.
-                Assert.Equal(new[] { "18", "28.4", "58.9", "2024.05.01T09:50:00" },
-                    new[] { main.lblcount, main.lblmaxtemp, main.lblmaxhumi, main.lblendtime }.Select(l => l.Text));
-                // The unreadable alarm line leaves the alarms unset, and the lines after it load.
+                // The lines of seven fields and with an unreadable number are skipped, the line
+                // without a comma ends the file, and the reading without humidity counts for the
+                // temperature alone.
+                Assert.Empty(app.Messages);
+                Assert.Equal(new[] { "18", "28.4", "24.25", "58.9", "41.5", "2024.05.01T09:20:00", "51.77", "2024.05.01T09:50:00" },
+                    new[] { main.lblcount, main.lblmaxtemp, main.lblavgtemp, main.lblmaxhumi, main.lblminhumi, main.lblminhumitime, main.lblavghumi, main.lblendtime }.Select(l => l.Text));
+                Assert.Equal(Color.Gray, main.datalogin.dataGridView1.Rows[11].DefaultCellStyle.BackColor);
+                // The unreadable alarm line leaves its alarm unset, and the lines after it load.
                 Assert.Null(Form1.HAlarmTemp);
-                Assert.Null(Form1.LAlarmTemp);
+                Assert.Equal(-10, Form1.LAlarmTemp);
                 Assert.Equal("1", Form1.probeindex);
                 Assert.Equal("2", Properties.Settings.Default.OuterProbe7HumCalibration);
+
+                // A logger without its README is not loaded, and OK can be pressed again.
+                File.Delete(Path.Combine(app.Logger, "README.txt"));
+                app.Load();
+                Assert.Equal("The data within the device  under " + app.Logger + " read error!", main.lblshowtext.Text);
+                Assert.True(App.Field<Button>(main.selectdeviec, "button1").Enabled);
             });
         }
 

@@ -46,8 +46,8 @@ namespace DataTest.Tests
                 app.ChooseDataFolder();
                 Assert.Single(app.Messages);
                 Assert.Equal(app.DataFolder, Properties.Settings.Default.DataFolder);
-                Assert.Equal(app.DataFolder + @"\\TempDataLog V2.2(:LogData.csv", Form1.datafile);
-                Assert.Equal(app.DataFolder + @"\\TempDataLog V2.2(:Configs.xml", Form1.configs);
+                Assert.Equal(app.DataFolder + @"\\TempDataLog V2.2(LogData.csv", Form1.datafile);
+                Assert.Equal(app.DataFolder + @"\\TempDataLog V2.2(Configs.xml", Form1.configs);
                 Assert.True(Directory.Exists(Form1.datafile));
                 Assert.True(Directory.Exists(Form1.configs));
             });
@@ -86,7 +86,20 @@ namespace DataTest.Tests
                 Assert.Equal("Hardware version:V1.2,time countdown:32000s,record:21,Battery:85%", main.deviceinfo.label1.Text);
 
                 app.Load();
-                Assert.Equal(Enumerable.Range(0, 8), App.Field<ComboBox>(app.OpenSettings(), "cbouter").Items.Cast<int>());
+                Settings settings = app.OpenSettings();
+                Assert.Equal(Enumerable.Range(0, 8), App.Field<ComboBox>(settings, "cbouter").Items.Cast<int>());
+                Assert.Equal(new[] { "40", "38", "-10", "-8", "0.2", "1", "0.0", "0.5", "3000" },
+                    new[] { "txbalarmhigh", "txbalarmhysteretichigh", "txbalarmlow", "txbalarmhystereticlow", "ebInnerCalibration", "ebInnerHCalibration", "ebOuter0Calibration", "ebOuter1Calibration", "ebVol" }
+                        .Select(name => App.Field<TextBox>(settings, name).Text));
+
+                // A logger without humidity after one with it: no humidity statistics, and the
+                // temperature panel takes the humidity panel's place once.
+                string data = Path.Combine(app.Logger, "LOG", "PPCTLOG.CSV");
+                File.WriteAllLines(data, File.ReadAllLines(data).Select(l => string.Join(",", l.Split(',').Take(4)) + ","));
+                app.Load();
+                Assert.Equal("21", main.lblcount.Text);
+                Assert.Equal(new[] { "", "", "", "" }, new[] { main.lblmaxhumi, main.lblminhumi, main.lblminhumitime, main.lblavghumi }.Select(l => l.Text));
+                Assert.Equal(main.panelHeight + main.panel5.Height, main.panel4.Height);
             });
         }
 
@@ -136,6 +149,10 @@ namespace DataTest.Tests
         {
             App.Run(app =>
             {
+                // A config without a version line.
+                string configFile = Path.Combine(app.Logger, "AW67PPCT.cfg");
+                File.WriteAllLines(configFile, File.ReadAllLines(configFile).Skip(1));
+                Form1.version = null;
                 app.StartWithLogger();
                 app.ChooseAndLoad();
                 Settings settings = app.OpenSettings();
@@ -144,8 +161,8 @@ namespace DataTest.Tests
                 App.Field<Button>(settings, "button1").PerformClick();
 
                 Assert.Equal(Saved, app.Messages.Last());
-                string config = File.ReadAllText(Path.Combine(app.Logger, "AW67PPCT.cfg"));
-                Assert.Contains("设备型号:\"Cold room 2\",", config);
+                string config = File.ReadAllText(configFile);
+                Assert.StartsWith("软件版本:设备型号:\"Cold room 2\",", config.TrimStart('\uFEFF'));
                 Assert.Contains("记录间隔:\"5Minutes\",", config);
                 Assert.Contains("温度单位:\"C\",", config);
                 Assert.Contains("内部检测头 高温:45,38,", config);
@@ -169,6 +186,10 @@ namespace DataTest.Tests
                 Form1 main = app.StartWithLogger();
                 app.ChooseAndLoad();
                 string logged = Path.Combine(app.Logger, "LOG", "PPCTLOG.CSV");
+                // Repowered, as the save asks, the logger writes its config back in its own form.
+                string configFile = Path.Combine(app.Logger, "AW67PPCT.cfg");
+                string deviceConfig = File.ReadAllText(configFile);
+                Action repower = () => File.WriteAllText(configFile, deviceConfig.Replace("℃", Properties.Settings.Default.Unit ? "F" : "℃"));
                 Settings settings = app.OpenSettings();
                 App.Field<RadioButton>(settings, "rbfahrenheit").Checked = true;
                 App.Field<Button>(settings, "button1").PerformClick();
@@ -189,6 +210,7 @@ namespace DataTest.Tests
                 Assert.DoesNotContain("↑", data);
                 Assert.Equal(data, App.WaitForFile(Path.Combine(Form1.datafile, "PPCTLOG.CSV"), t => t == data));
 
+                repower();
                 app.Load();
                 Assert.Equal(new[] { "21", "83.1", "F" }, new[] { main.lblcount, main.lblmaxtemp, main.lblUnit }.Select(l => l.Text));
                 settings = app.OpenSettings();
@@ -197,6 +219,26 @@ namespace DataTest.Tests
                 Assert.Equal("23.60", SelectDevice.probelist[1].Temp);
                 Assert.Equal("28.40", main.lblmaxtemp.Text);
                 Assert.Contains("2024.05.01,08:30:00,Inner,23.60,55.2,\r\n", App.WaitForFile(logged, t => t.Contains("23.60")));
+
+                // A logger with three data files: each is rewritten with its own readings.
+                string[] rows = File.ReadAllLines(logged);
+                string[] files = { logged, Path.Combine(app.Logger, "LOG", "1PPCTLOG.CSV"), Path.Combine(app.Logger, "LOG", "2PPCTLOG.CSV") };
+                for (int f = 0; f < 3; f++)
+                {
+                    File.WriteAllLines(files[f], rows.Skip(7 * f).Take(7));
+                }
+                repower();
+                app.Load();
+                settings = app.OpenSettings();
+                App.Field<RadioButton>(settings, "rbfahrenheit").Checked = true;
+                App.Field<Button>(settings, "button1").PerformClick();
+                for (int f = 0; f < 3; f++)
+                {
+                    string[] before = rows.Skip(7 * f).Take(7).ToArray();
+                    string written = App.WaitForFile(files[f], t => !t.Contains(before.Last()));
+                    Assert.DoesNotContain(before.Last(), written);
+                    Assert.Equal(before.Select(l => l.Split(',')[1]), written.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(',')[1]));
+                }
             });
         }
 
