@@ -2,13 +2,11 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 
 namespace Garvoria.LanguageLibrary
 {
     public class SetLanguage
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void SetLang(string lang, Form form, Type frmtype)
         {
             // Only the current thread's UI culture changes, so resources looked up on this thread
@@ -26,7 +24,6 @@ namespace Garvoria.LanguageLibrary
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void ApplyResources(Control rControl, ComponentResourceManager res)
         {
             if (rControl is MenuStrip)
@@ -34,11 +31,11 @@ namespace Garvoria.LanguageLibrary
                 // A MenuStrip is also reached by the loop below, so its own resources are applied
                 // twice.
                 res.ApplyResources(rControl, rControl.Name);
-                MenuStrip curForm = rControl as MenuStrip;
+                MenuStrip menuStrip = rControl as MenuStrip;
 
-                if (curForm.Items.Count > 0)
+                if (menuStrip.Items.Count > 0)
                 {
-                    foreach (ToolStripItem item in curForm.Items)
+                    foreach (ToolStripItem item in menuStrip.Items)
                     {
                         // Separators and other non-menu items become null here and are skipped by
                         // SetLangForMenuItem.
@@ -56,17 +53,15 @@ namespace Garvoria.LanguageLibrary
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void SetLangForMenuItem(ToolStripMenuItem mi, ComponentResourceManager res)
         {
             if (mi != null)
             {
                 res.ApplyResources(mi, mi.Name);
-                ToolStripMenuItem curForm = mi as ToolStripMenuItem;
 
-                if (curForm.DropDownItems.Count > 0)
+                if (mi.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripItem item in curForm.DropDownItems)
+                    foreach (ToolStripItem item in mi.DropDownItems)
                     {
                         SetLangForMenuItem(item as ToolStripMenuItem, res);
                     }
