@@ -51,7 +51,7 @@ namespace DataTest
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SelectDevice";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form2_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SelectDevice_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

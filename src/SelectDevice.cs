@@ -220,12 +220,12 @@ namespace DataTest
 
         #endregion
 
-        #region isZero
+        #region HasNonZero
         /// <summary>
         /// Returns true when at least one element is nonzero, and false for an empty or all-zero
         /// array.
         /// </summary>
-        public bool AllZero(double[] a)
+        public bool HasNonZero(double[] a)
         {
             bool flag = false;
             for (int i = 0; i < a.Length; i++)
@@ -236,8 +236,7 @@ namespace DataTest
                     break;
                 }
             }
-            bool bflag = flag;
-            return bflag;
+            return flag;
         }
         #endregion
 
@@ -334,9 +333,9 @@ namespace DataTest
                 double[] temp = new double[probelist.Count];
                 double[] date = new double[probelist.Count];
                 double[] humi = new double[probelist.Count];
-               // ii - 1 is the number of points stored so far. Rows that are skipped or fail to
-               // parse leave trailing zeros, which AddArray leaves out by taking the count ii - 1.
-               int  ii = 1;
+               // nextPoint - 1 is the number of points stored so far. Rows that are skipped or fail
+               // to parse leave trailing zeros, which AddArray leaves out by taking that count.
+               int  nextPoint = 1;
 
 
 
@@ -351,22 +350,22 @@ namespace DataTest
                         {
                             // The '+' and '-' characters and the max/min marks are removed before
                             // parsing, so the value plotted is the unsigned magnitude.
-                            double dou = Convert.ToDouble(probeinfo.Temp.Replace("+", "").Replace("-", "").TrimEnd('↑', '↓').Trim());
+                            double tempValue = Convert.ToDouble(probeinfo.Temp.Replace("+", "").Replace("-", "").TrimEnd('↑', '↓').Trim());
                             // Dates such as "2020.01.02T03:04:05" become "2020/01/02 03:04:05"
                             // before parsing.
-                            DateTime dt1 = DateTime.Parse(probeinfo.Datetime.Replace(".", "/").Replace("T", " "));
+                            DateTime time = DateTime.Parse(probeinfo.Datetime.Replace(".", "/").Replace("T", " "));
 
-                            temp[ii - 1] = dou;
+                            temp[nextPoint - 1] = tempValue;
 
-                            date[ii - 1] = dt1.ToOADate();
+                            date[nextPoint - 1] = time.ToOADate();
 
                             if (probeinfo.Humi != null)
                             {
-                                double doub = Convert.ToDouble(probeinfo.Humi.Replace("+", "").Replace("-", "").TrimEnd('↑', '↓').Trim());
+                                double humiValue = Convert.ToDouble(probeinfo.Humi.Replace("+", "").Replace("-", "").TrimEnd('↑', '↓').Trim());
 
-                                humi[ii-1] = doub;
+                                humi[nextPoint - 1] = humiValue;
                             }
-                            ii++;
+                            nextPoint++;
                         }
                     }
                     catch
@@ -376,21 +375,21 @@ namespace DataTest
                     }
                 }
 
-                // date[ii - 2] is the last point filled, so the X axis spans from the first
+                // date[nextPoint - 2] is the last point filled, so the X axis spans from the first
                 // reading to the last.
-                tchart.Axis.Bottom.SetMinMax(date[0], date[ii-2]);
+                tchart.Axis.Bottom.SetMinMax(date[0], date[nextPoint - 2]);
                 if (temp.Length > 0)
                 {
-                tchart.Series(0).AddArray(ii-1, temp, date);
+                tchart.Series(0).AddArray(nextPoint - 1, temp, date);
                 }
                 // If every humidity value is zero, the humidity series is removed and not plotted.
-                if (!AllZero(humi))
+                if (!HasNonZero(humi))
                 {
                     tchart.RemoveSeries(1);
                 }
                 else
                 {
-                    tchart.Series(1).AddArray(ii-1, humi, date);
+                    tchart.Series(1).AddArray(nextPoint - 1, humi, date);
                 }
                 humi = null;
                 date = null;
@@ -460,40 +459,40 @@ namespace DataTest
         /// </summary>
         public void ReadInfo(string path)
         {
-            StreamReader sr1 = new StreamReader(path, System.Text.Encoding.Default);
-            string text1 = sr1.ReadToEnd();
-            sr1.Close();
+            StreamReader reader = new StreamReader(path, System.Text.Encoding.Default);
+            string text = reader.ReadToEnd();
+            reader.Close();
 
-            string[] str1 = text1.Split('\n');
-            for (int i = 0; i < str1.Length; i++)
+            string[] lines = text.Split('\n');
+            for (int i = 0; i < lines.Length; i++)
             {
-                string str2 = str1[i].TrimEnd('\r');
-                if (str2.Contains("Firmware Revision") || str2.Contains("固件版本"))
+                string line = lines[i].TrimEnd('\r');
+                if (line.Contains("Firmware Revision") || line.Contains("固件版本"))
                 {
-                    string[] fw = str2.Split(':');
+                    string[] fw = line.Split(':');
                     FirmWareInfo = fw[1];
                 }
-                if (str2.Contains("Max Record") || str2.Contains("最大记录数"))
+                if (line.Contains("Max Record") || line.Contains("最大记录数"))
                 {
-                    string[] max = str2.Split(':');
+                    string[] max = line.Split(':');
 
                     MaxRecord = max[1].Replace(" ", "");
 
                 }
 
-                if (str2.Contains("Battery") || str2.Contains("电池电量"))
+                if (line.Contains("Battery") || line.Contains("电池电量"))
                 {
-                    string[] get = str2.Split(':');
+                    string[] battery = line.Split(':');
 
-                    Battery = get[1];
+                    Battery = battery[1];
                 }
-                if (str2.Contains(" Internal Temp") || str2.Contains("芯片温度"))
+                if (line.Contains(" Internal Temp") || line.Contains("芯片温度"))
                 {
-                    Internal = str2;
+                    Internal = line;
                 }
-                if (str2.Contains(" External Temp") || str2.Contains("外置温度"))
+                if (line.Contains(" External Temp") || line.Contains("外置温度"))
                 {
-                    External = str2;
+                    External = line;
                 }
             }
         }
@@ -571,18 +570,18 @@ namespace DataTest
                 for (int j = 0; j < DataFilePaths.Count; j++)
                 {
 
-                    string Paths = DataFilePaths[j].Trim();
+                    string path = DataFilePaths[j].Trim();
 
                     dlgShowText dst = new dlgShowText(ShowText);
                     // Shows which file is being read. Invoke waits for the label to be updated.
-                    this.Invoke(dst,Paths);
+                    this.Invoke(dst, path);
                     Thread.Sleep(50);
-                    StreamReader sr = new StreamReader(Paths, System.Text.Encoding.Default); ;
+                    StreamReader sr = new StreamReader(path, System.Text.Encoding.Default);
                     while (true)
                     {
                         try
                         {
-                            if (sr.EndOfStream == true)
+                            if (sr.EndOfStream)
                             {
                                 sr.Close();
                                 if (j > 0)
@@ -621,7 +620,7 @@ namespace DataTest
                             ProbeInfo info = new ProbeInfo();
 
                             info.Probetype = Properties.Settings.Default.ProbeType;
-                            // Five fields mean a temperature-only record and six fields mean
+                            // Five strarr mean a temperature-only record and six strarr mean
                             // temperature plus humidity. Any other count is skipped without taking
                             // an Id.
                             if (strarr.Length == 5)
@@ -630,8 +629,7 @@ namespace DataTest
 
                                 info.Id = i;
                                 // The prefixes are stripped so only the value remains in Date.
-                                string date = strarr[0].Replace("datetime:", "").Replace("shebeibianma:", "");
-                                info.Date = date;
+                                info.Date = strarr[0].Replace("datetime:", "").Replace("shebeibianma:", "");
                                 info.Date = info.Date.Trim();
                                 info.Time = strarr[1];
                                 info.Probename = strarr[2].Replace("NIST:", "");
@@ -647,13 +645,13 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double istemp = Convert.ToDouble(strarr[3]);
+                                        double reading = Convert.ToDouble(strarr[3]);
                                         // With >= a later equal reading replaces the earlier one.
                                         // The value is the same either way.
-                                        if (istemp >= maxtemp && maxtemp != null)
+                                        if (reading >= maxtemp && maxtemp != null)
                                         {
 
-                                            maxtemp = istemp;
+                                            maxtemp = reading;
                                         }
                                     }
                                     if (mintemp == null)
@@ -663,11 +661,11 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double istemp = Convert.ToDouble(strarr[3]);
-                                        if (istemp <= mintemp && mintemp != null)
+                                        double reading = Convert.ToDouble(strarr[3]);
+                                        if (reading <= mintemp && mintemp != null)
                                         {
 
-                                            mintemp = istemp;
+                                            mintemp = reading;
                                         }
 
                                     }
@@ -678,13 +676,13 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double istemp = Convert.ToDouble(strarr[3]);
+                                        double reading = Convert.ToDouble(strarr[3]);
                                         // Running mean: avg += (x - avg) / n, n counting the
                                         // readings so far. For readings 10 then 20, avg goes 10,
                                         // then 10 + (20 - 10) / 2 = 15.
-                                        istemp = (istemp - avgTemp.Value) / tempcount;
+                                        reading = (reading - avgTemp.Value) / tempcount;
 
-                                        avgTemp = istemp + avgTemp;
+                                        avgTemp = reading + avgTemp;
                                     }
                                 }
                                 i++;
@@ -709,11 +707,11 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double istemp = Convert.ToDouble(strarr[3]);
-                                        if (istemp >= maxtemp && maxtemp != null)
+                                        double reading = Convert.ToDouble(strarr[3]);
+                                        if (reading >= maxtemp && maxtemp != null)
                                         {
 
-                                            maxtemp = istemp;
+                                            maxtemp = reading;
                                         }
                                     }
                                     if (mintemp == null)
@@ -723,11 +721,11 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double istemp = Convert.ToDouble(strarr[3]);
-                                        if (istemp <= mintemp && mintemp != null)
+                                        double reading = Convert.ToDouble(strarr[3]);
+                                        if (reading <= mintemp && mintemp != null)
                                         {
 
-                                            mintemp = istemp;
+                                            mintemp = reading;
                                         }
 
                                     }
@@ -738,10 +736,10 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double istemp = Convert.ToDouble(strarr[3]);
-                                        istemp = (istemp - avgTemp.Value) / tempcount;
+                                        double reading = Convert.ToDouble(strarr[3]);
+                                        reading = (reading - avgTemp.Value) / tempcount;
  
-                                        avgTemp = istemp +avgTemp;
+                                        avgTemp = reading +avgTemp;
                                     }
 
                                     if (maxhumi == null)
@@ -751,11 +749,11 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double ishumi = Convert.ToDouble(strarr[4]);
-                                        if (ishumi >= maxhumi && maxhumi != null)
+                                        double reading = Convert.ToDouble(strarr[4]);
+                                        if (reading >= maxhumi && maxhumi != null)
                                         {
  
-                                            maxhumi = ishumi;
+                                            maxhumi = reading;
                                         }
                                     }
                                     if (minhumi == null)
@@ -765,11 +763,11 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double ishumi = Convert.ToDouble(strarr[4]);
-                                        if (ishumi <= minhumi && minhumi != null)
+                                        double reading = Convert.ToDouble(strarr[4]);
+                                        if (reading <= minhumi && minhumi != null)
                                         {
 
-                                            minhumi = ishumi;
+                                            minhumi = reading;
                                         }
 
                                     }
@@ -780,10 +778,10 @@ namespace DataTest
                                     }
                                     else
                                     {
-                                        double ishumi = Convert.ToDouble(strarr[4]);
-                                        ishumi = (ishumi - avgHumidity.Value) / humicount;
+                                        double reading = Convert.ToDouble(strarr[4]);
+                                        reading = (reading - avgHumidity.Value) / humicount;
  
-                                        avgHumidity = ishumi+avgHumidity;
+                                        avgHumidity = reading+avgHumidity;
                                     }
 
                                     
@@ -815,8 +813,8 @@ namespace DataTest
                 {
                     try
                     {
-                        double te = Convert.ToDouble(p.Temp);
-                        if (te == maxtemp)
+                        double value = Convert.ToDouble(p.Temp);
+                        if (value == maxtemp)
                         {
                             p.Temp = p.Temp + "↑";
                             maxtempdatetime= p.Datetime;
@@ -838,8 +836,8 @@ namespace DataTest
                         {
                             tempstr = tempstr.Replace("+", "").Trim();
                         }
-                        double te = Convert.ToDouble(tempstr);
-                        if (te == mintemp)
+                        double value = Convert.ToDouble(tempstr);
+                        if (value == mintemp)
                         {
                             p.Temp = p.Temp + "↓";
                             mintempdatetime=p.Datetime;
@@ -859,8 +857,8 @@ namespace DataTest
                     {
                         foreach (ProbeInfo p in probelist)
                         {
-                            double te = Convert.ToDouble(p.Humi);
-                            if (te == maxhumi)
+                            double value = Convert.ToDouble(p.Humi);
+                            if (value == maxhumi)
                             {
                                 p.Humi = p.Humi + "↑";
                                 maxhumidatetime = p.Datetime;
@@ -889,8 +887,8 @@ namespace DataTest
                             {
                                 tempstr = tempstr.Replace("+", "").Trim();
                             }
-                            double te = Convert.ToDouble(tempstr);
-                            if (te == minhumi)
+                            double value = Convert.ToDouble(tempstr);
+                            if (value == minhumi)
                             {
                                 p.Humi = p.Humi + "↓";
                                 minhumidatetime = p.Datetime;
@@ -904,8 +902,7 @@ namespace DataTest
                     }
                 }
                 // Called directly, because ReadData already runs on the UI thread through SetUI.
-                ControlBindData dt = new ControlBindData(BindControl);
-                dt();
+                BindControl();
             }
             catch (Exception ex)
             {
@@ -953,12 +950,11 @@ namespace DataTest
 
                 OperatingFiles.FindFile(Donglepath);
 
-               List<string> strdata= OperatingFiles.strlist;
                 // Remembering the path means that reselecting the same drive skips this whole copy
                 // block.
                 Drive = Donglepath;
                 DataFilePaths.Clear();
-                foreach (string s in strdata)
+                foreach (string s in OperatingFiles.strlist)
                 {
 
 
@@ -973,8 +969,8 @@ namespace DataTest
                             // the data.
                             CFLAG = true;
                             FileInfo fi = new FileInfo(s);
-                            string sw = fi.Name;
-                            string configss = Form1.configs + @"\" + sw;
+                            string name = fi.Name;
+                            string configss = Form1.configs + @"\" + name;
 
                             CopyText copyText = new CopyText(CopyFileText);
                             this.Invoke(copyText, s, configss);
@@ -999,8 +995,8 @@ namespace DataTest
 
                             FileInfo fi = new FileInfo(s);
 
-                            string sw = fi.Name;
-                            string infos = Form1.configs + @"\" + sw;
+                            string name = fi.Name;
+                            string infos = Form1.configs + @"\" + name;
 
 
                             CopyText copyText = new CopyText(CopyFileText);
@@ -1023,8 +1019,8 @@ namespace DataTest
                         
                             FileInfo fi = new FileInfo(s);
 
-                            string sw = fi.Name;
-                            string infos = Form1.configs + @"\" + sw;
+                            string name = fi.Name;
+                            string infos = Form1.configs + @"\" + name;
 
 
                             CopyText copyText = new CopyText(CopyFileText);
@@ -1044,8 +1040,8 @@ namespace DataTest
                         {
                             FileInfo fi = new FileInfo(s);
 
-                            string sw = fi.Name;
-                            string infos = Form1.datafile + @"\" + sw;
+                            string name = fi.Name;
+                            string infos = Form1.datafile + @"\" + name;
 
                             CopyText copyText = new CopyText(CopyFileText);
                             // BeginInvoke does not wait for the status text to change, so the copy
@@ -1135,7 +1131,7 @@ namespace DataTest
         /// Closing only hides the form, so this instance and its static data are reused the next
         /// time it is shown.
         /// </summary>
-        private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+        private void SelectDevice_FormClosing(object sender, FormClosingEventArgs e)
         {
             e.Cancel = true;
             this.Hide();
@@ -1181,17 +1177,17 @@ namespace DataTest
                 else
                 {
                     string dongle = comboBox1.Text;
-                    int strint = dongle.LastIndexOf('(');
+                    int parenIndex = dongle.LastIndexOf('(');
                     // Takes the two characters after the last '(' in the combo text. For example
                     // "Logger (E:)" gives "E:", and the backslash added next makes it "E:\".
-                    string drives = dongle.Substring(strint + 1, 2);//E:
-                    drives = drives + @"\";
+                    string root = dongle.Substring(parenIndex + 1, 2);//E:
+                    root = root + @"\";
 
                     if (Drive != null)
                     {
                         // Clearing Drive makes LoadAndCopyFile do a full reset and copy. If the
                         // same drive is picked again, only the temperature statistics are reset.
-                        if (drives != Drive)//当前路径和上次路径不同则更改
+                        if (root != Drive)//当前路径和上次路径不同则更改
                         {
 
                             Drive = null;
