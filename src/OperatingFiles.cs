@@ -12,7 +12,7 @@ namespace DataTest
         /// <summary>
         /// Shared across calls: FindFile fills it, and SaveDataFile reads it by index.
         /// </summary>
-        public static List<string> strlist = new List<string>();
+        public static List<string> filelist = new List<string>();
 
         /// <summary>
         /// 获取设备信息
@@ -50,7 +50,7 @@ namespace DataTest
         public static void FindFile(String dir)
         {
             // Recursively appends the full path of every file under dir to the shared static
-            // strlist. The list is never cleared here, so a second call adds duplicates. Errors
+            // filelist. The list is never cleared here, so a second call adds duplicates. Errors
             // are shown in a message box and stop the search in that folder.
             DirectoryInfo fdir = new DirectoryInfo(dir);
             try
@@ -67,7 +67,7 @@ namespace DataTest
                 foreach (FileInfo f in files)
                 {
                     // Subfolders are added before the files of the current folder.
-                    strlist.Add(f.FullName);
+                    filelist.Add(f.FullName);
                 }
                 Console.WriteLine("1");
             }
@@ -117,7 +117,6 @@ namespace DataTest
     /// <param name="sr"></param>
     public static bool LoadData(string strs, StreamReader sr)
     {
-            bool result = false;
             try
             {
 
@@ -223,14 +222,14 @@ namespace DataTest
                    // The values are on the next line, where words are separated by single spaces.
                    // Tokens 1 and 2 must each hold a colon followed by a whole number, or
                    // Convert.ToInt32 throws and the rest of this line's parsing stops.
-                   string tempor= sr.ReadLine();
-                    string[] line = tempor.Split(' ');
+                   string nextLine= sr.ReadLine();
+                    string[] line = nextLine.Split(' ');
 
-                    string[] AlterTemps = line[1].Split(':');
-                    string[] RecoveryTems= line[2].Split(':');
+                    string[] alarmTemps = line[1].Split(':');
+                    string[] recoveryTemps= line[2].Split(':');
 
-                    string value = AlterTemps[1].Replace("\"", "").Replace(",", "");
-                    string value2 = RecoveryTems[1].Replace("\"", "").Replace(";", "");
+                    string value = alarmTemps[1].Replace("\"", "").Replace(",", "");
+                    string value2 = recoveryTemps[1].Replace("\"", "").Replace(";", "");
 
 
                     Form1.HAlarmTemp = Convert.ToInt32(value);
@@ -239,14 +238,14 @@ namespace DataTest
 
                 if (strs.Contains("低警报温度") || strs.Contains("Low Alert Temp"))
                 {
-                    string tempor = sr.ReadLine();
-                    string[] line = tempor.Split(' ');
+                    string nextLine = sr.ReadLine();
+                    string[] line = nextLine.Split(' ');
 
-                    string[] AlterTemps = line[1].Split(':');
-                    string[] RecoveryTems = line[2].Split(':');
+                    string[] alarmTemps = line[1].Split(':');
+                    string[] recoveryTemps = line[2].Split(':');
 
-                    string value = AlterTemps[1].Replace("\"", "").Replace(",", "");
-                    string value2 = RecoveryTems[1].Replace("\"", "").Replace(";", "");
+                    string value = alarmTemps[1].Replace("\"", "").Replace(",", "");
+                    string value2 = recoveryTemps[1].Replace("\"", "").Replace(";", "");
 
 
                     Form1.LAlarmTemp = Convert.ToInt32(value);
@@ -257,8 +256,8 @@ namespace DataTest
 
                     // The next line holds the inner probe's temperature and humidity calibration
                     // as space-separated tokens 1 and 2, each after a colon.
-                    string tempor = sr.ReadLine();
-                    string[] line = tempor.Split(' ');
+                    string nextLine = sr.ReadLine();
+                    string[] line = nextLine.Split(' ');
 
                     string[] tempCalibrations = line[1].Split(':');
                     string[] humiCalibrations = line[2].Split(':');
@@ -271,8 +270,8 @@ namespace DataTest
                 }
                 if (strs.Contains("外检测头个数") || strs.Contains("External detection"))
                 {
-                    string[] strlist = strs.Split(':');
-                    string countout = strlist[1].Replace("\"", "").Replace(",", "");
+                    string[] stringlist = strs.Split(':');
+                    string countout = stringlist[1].Replace("\"", "").Replace(",", "");
                     Form1.probeindex = countout;
                 }
                 if(strs.Contains("校准数据") || strs.Contains("Calibration data"))
@@ -351,7 +350,7 @@ namespace DataTest
                 
             }
            
-                return result;
+                return false;
             
 
         }
@@ -366,18 +365,18 @@ namespace DataTest
             StringBuilder stringBuilder = null;
             int index = 0;
             int i = 0;
-            // The last three entries of strlist are never written here, so strlist must be in the
+            // The last three entries of filelist are never written here, so filelist must be in the
             // same order as filesize and DataFilePaths for the entries that are.
-            for (i = 0; i < strlist.Count - 3; i++)
+            for (i = 0; i < filelist.Count - 3; i++)
             {
                 stringBuilder = new StringBuilder();
                 // Readings for all files sit back to back in SelectDevice.probelist. File i takes
                 // the next filesize[i] entries, starting where the previous file stopped. For
                 // example, with filesize {3, 2}, file 0 gets rows 0 to 2 and file 1 gets rows 3
                 // and 4.
-                for (int result = index; result < index + SelectDevice.filesize[i]; result++)
+                for (int row = index; row < index + SelectDevice.filesize[i]; row++)
                 {
-                    ProbeInfo probeInfo = SelectDevice.probelist[result];
+                    ProbeInfo probeInfo = SelectDevice.probelist[row];
                     string temp = probeInfo.Temp.TrimEnd('↑', '↓');
                     if (temp.Contains("℃"))
                     {
@@ -403,17 +402,17 @@ namespace DataTest
                     stringBuilder.Append(str);
                 }
                 index += SelectDevice.filesize[i];
-                FileInfo fileInfo = new FileInfo(strlist[i]);
+                FileInfo fileInfo = new FileInfo(filelist[i]);
                 // Clears the read-only and hidden flags before overwriting, because opening such a
                 // file for writing fails with an access error.
                 fileInfo.Attributes = fileInfo.Attributes & ~FileAttributes.ReadOnly & ~FileAttributes.Hidden;
-                using StreamWriter streamWriter = new StreamWriter(strlist[i], false, Encoding.Default);
+                using StreamWriter streamWriter = new StreamWriter(filelist[i], false, Encoding.Default);
                 streamWriter.Write(stringBuilder.ToString());
                 stringBuilder = null;
                 streamWriter.Close();
                 // Copies in 2048-byte blocks only after the writer is closed, so the copy sees the
                 // complete file.
-                FileCopy.CopyFile(strlist[i], SelectDevice.DataFilePaths[i], 2048);
+                FileCopy.CopyFile(filelist[i], SelectDevice.DataFilePaths[i], 2048);
             }
         }
 
@@ -438,29 +437,29 @@ namespace DataTest
                     txt = txt + "启动时分秒:\"" + DataTest.Properties.Settings.Default.StartTime + "\",\r\n";
                     txt = txt + "记录间隔:\"" + DataTest.Properties.Settings.Default.IntervalTime + "\",\r\n";
                     txt = txt + "锁定状态:\"" + DataTest.Properties.Settings.Default.IsErase + "\",\r\n";
-                    string uits = "";
+                    string units = "";
                     // The Chinese file writes the unit as 摄氏度 or 华氏度, and the English file as C or
                     // F.
                     if (DataTest.Properties.Settings.Default.Unit)
                     {
-                        uits = "华氏度";
+                        units = "华氏度";
                     }
                     else
                     {
-                        uits = "摄氏度";
+                        units = "摄氏度";
                     }
 
-                    txt = txt + "温度单位:\"" + uits + "\",\r\n";
-                    string langugue = "";
+                    txt = txt + "温度单位:\"" + units + "\",\r\n";
+                    string language = "";
                     if (!DataTest.Properties.Settings.Default.Language)
                     {
-                        langugue = "中文";
+                        language = "中文";
                     }
                     else
                     {
-                        langugue = "VER";
+                        language = "VER";
                     }
-                    txt = txt + $"菜单语言:\"{langugue}\",\r\n";
+                    txt = txt + $"菜单语言:\"{language}\",\r\n";
                     txt = txt + "打开循环记录:\"" + DataTest.Properties.Settings.Default.IsCycle + "\",\r\n";
                     txt = txt + "警报温度(超过)/恢复(低于): "+ $"\r\n";
                     txt = txt + $"内部检测头 高温:{Form1.HAlarmTemp},{Form1.HHystereticTemp}," + $"\r\n";
@@ -538,27 +537,27 @@ namespace DataTest
                        txt = txt + "启动时分秒:\"" + DataTest.Properties.Settings.Default.StartTime + "\",\r\n";
                     txt = txt + "记录间隔:\"" + DataTest.Properties.Settings.Default.IntervalTime + "\",\r\n";
                     txt = txt + "锁定状态:\"" + DataTest.Properties.Settings.Default.IsErase + "\",\r\n";
-                    string uits = "";
+                    string units = "";
                     if (DataTest.Properties.Settings.Default.Unit)
                     {
-                        uits = "F";
+                        units = "F";
                     }
                     else
                     {
-                        uits = "C";
+                        units = "C";
                     }
 
-                    txt = txt + "温度单位:\"" + uits + "\",\r\n";
-                    string langugue = "";
+                    txt = txt + "温度单位:\"" + units + "\",\r\n";
+                    string language = "";
                     if (!DataTest.Properties.Settings.Default.Language)
                     {
-                        langugue = "CN";
+                        language = "CN";
                     }
                     else
                     {
-                        langugue = "VER";
+                        language = "VER";
                     }
-                    txt = txt + $"菜单语言:\"{langugue}\",\r\n";
+                    txt = txt + $"菜单语言:\"{language}\",\r\n";
                     txt = txt + "打开循环记录:\"" + DataTest.Properties.Settings.Default.IsCycle + "\",\r\n";
                     txt = txt + "警报温度(超过)/恢复(低于): " + $"\r\n";
                     txt = txt + $"内部检测头 高温:{Form1.HAlarmTemp},{Form1.HHystereticTemp}," + $"\r\n";

@@ -944,9 +944,9 @@ namespace DataTest
 
 
 
-                // The static strlist accumulates results across calls, so it is cleared before
+                // The static filelist accumulates results across calls, so it is cleared before
                 // each search.
-                OperatingFiles.strlist.Clear();
+                OperatingFiles.filelist.Clear();
 
                 OperatingFiles.FindFile(Donglepath);
 
@@ -954,7 +954,7 @@ namespace DataTest
                 // block.
                 Drive = Donglepath;
                 DataFilePaths.Clear();
-                foreach (string s in OperatingFiles.strlist)
+                foreach (string s in OperatingFiles.filelist)
                 {
 
 
