@@ -16,14 +16,14 @@ namespace DataTest
         public static string INFOPath = null;
         public static string READMEPath = null;
         /// <summary>
-        /// Drive roots, in the order of selectdeviec.comboBox1.
+        /// Drive roots, in the order of selectdevice.comboBox1.
         /// </summary>
-        public static List<string> drivers = new List<string>();
+        public static List<string> drives = new List<string>();
         public static string version = null;
         public static string probeindex = null;
         public static int outercount = 0;
-        public static bool IsExitsOuter = false;
-        public static bool flag = false;
+        public static bool IsExistsOuter = false;
+        public static bool IsFahrenheit = false;
         public static bool? oldlanguage = null;
         public static int? HAlarmTemp = null;
         public static int? HHystereticTemp = null;
@@ -49,7 +49,7 @@ namespace DataTest
         private static string m_configs;
         private static string m_datafile;
 
-        public SelectDevice selectdeviec = new SelectDevice();
+        public SelectDevice selectdevice = new SelectDevice();
         public Data_Login datalogin = new Data_Login();
         public Data_curve datacurve = new Data_curve();
         public DeviceInfo deviceinfo = new DeviceInfo();
@@ -77,8 +77,8 @@ namespace DataTest
             panelLocation = panel4.Location;
             panelHeight = panel4.Height;
             Text = Properties.Settings.Default.THISTEXT;
-            selectdeviec.form1 = this;
-            foreach (Form child in new Form[] { selectdeviec, datalogin, datacurve, deviceinfo, help })
+            selectdevice.form1 = this;
+            foreach (Form child in new Form[] { selectdevice, datalogin, datacurve, deviceinfo, help })
             {
                 child.MdiParent = this;
             }
@@ -86,16 +86,16 @@ namespace DataTest
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            foreach (DriveInfo driver in DriveInfo.GetDrives())
+            foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
-                if (driver.IsReady)
+                if (drive.IsReady)
                 {
-                    drivers.Add(driver.Name);
-                    selectdeviec.comboBox1.Items.Add(driver.VolumeLabel + "(" + driver.Name + ")");
+                    drives.Add(drive.Name);
+                    selectdevice.comboBox1.Items.Add(drive.VolumeLabel + "(" + drive.Name + ")");
                 }
             }
             help.lblhelp.Text = new OperatingFiles().GetHelpByLanguage;
-            selectdeviec.Show();
+            selectdevice.Show();
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace DataTest
 
         private void tsmiSelectDevice_Click(object sender, EventArgs e)
         {
-            ShowChild(selectdeviec);
+            ShowChild(selectdevice);
         }
 
         private void tsmiSettings_Click(object sender, EventArgs e)

@@ -341,7 +341,7 @@ namespace DataTest
                   
                     // Set even when no probe lines followed. SaveConfigs then still writes the
                     // probe count and the header.
-                    Form1.IsExitsOuter = true;
+                    Form1.IsExistsOuter = true;
                 }
                 #endregion
             }
@@ -470,7 +470,7 @@ namespace DataTest
                     // The outer probe block is written only after LoadData has seen a calibration
                     // data header. Probes whose temperature calibration is null are skipped, and
                     // the eighth line carries no line break.
-                    if (Form1.IsExitsOuter)
+                    if (Form1.IsExistsOuter)
                     {
                         txt = txt + $"外检测头个数:{Form1.probeindex}";
                         txt = txt + "\r\n";
@@ -565,7 +565,7 @@ namespace DataTest
                     txt = txt + $"内部检测头 低温:{Form1.LAlarmTemp},{Form1.LHystereticTemp}," + $",\r\n";
                     txt = txt + "校准状态: " + $" \r\n";
                     txt = txt + $"内部检测头 温度:{DataTest.Properties.Settings.Default.InnerTempCalibration},湿度:{DataTest.Properties.Settings.Default.InnerHumCalibration}" + $"\r\n";
-                    if (Form1.IsExitsOuter)
+                    if (Form1.IsExistsOuter)
                     {
                         txt = txt + $"外检测头个数:{Form1.probeindex}";
                         txt = txt + "\r\n";

@@ -105,13 +105,13 @@ namespace DataTest
                 if (Properties.Settings.Default.Unit)
                 {
                     form1.lblUnit.Text = "F";
-                    // Form1.flag records the unit the readings are in (true = Fahrenheit).
-                    Form1.flag = true;
+                    // Form1.IsFahrenheit records the unit the readings are in.
+                    Form1.IsFahrenheit = true;
                 }
                 else
                 {
                     form1.lblUnit.Text = "℃";
-                    Form1.flag = false;
+                    Form1.IsFahrenheit = false;
                 }
                 if (avgTemp != null)
                 {
@@ -1193,9 +1193,9 @@ namespace DataTest
                             Drive = null;
                         }
                     }
-                        // The index into Form1.drivers must match the combo box order, because the
+                        // The index into Form1.drives must match the combo box order, because the
                         // selected index picks the drive root.
-                        Donglepath = Form1.drivers[deviceindex] + @"TEMPERTURE";
+                        Donglepath = Form1.drives[deviceindex] + @"TEMPERTURE";
                     
                     form1.datalogin.dataGridView1.AutoGenerateColumns = false;
                     // Loading runs on a worker thread so the form stays responsive. Every UI

@@ -187,8 +187,7 @@ namespace DataTest
                         int x = 0;
                         // TryParse rejects decimals here, so the humidity offsets accept whole
                         // numbers only.
-                        bool b = int.TryParse(check.Text, out x);
-                        if (b)
+                        if (int.TryParse(check.Text, out x))
                         {
                             if (x > -8 && x < 8)
                             {
@@ -242,8 +241,6 @@ namespace DataTest
             }
             else
             {
-                DateTime dt = dtpStartTime.Value;
-
                 if (mebInterval.Text == "" || mebInterval.Text == null)
                 {
                     mebInterval.Focus();
@@ -306,7 +303,7 @@ namespace DataTest
                     }
                     // Outer probe calibration is checked only when an outer probe exists. Inner
                     // calibration is always checked.
-                    if (Form1.IsExitsOuter)
+                    if (Form1.IsExistsOuter)
                     {
                         if (!checkcalibration(this.gbOuterCalibration))
                         {
@@ -320,11 +317,11 @@ namespace DataTest
 
                     if (txbalarmhigh.Text != "" && txbalarmhysteretichigh.Text != "")
                     {
-                        int yj = 0;
-                        int wx = 0;
+                        int alarm = 0;
+                        int hysteresis = 0;
                         try
                         {
-                            yj = Convert.ToInt32(txbalarmhigh.Text);
+                            alarm = Convert.ToInt32(txbalarmhigh.Text);
                         }
                         catch
                         {
@@ -337,7 +334,7 @@ namespace DataTest
                         }
                         try
                         {
-                            wx = Convert.ToInt32(txbalarmhysteretichigh.Text);
+                            hysteresis = Convert.ToInt32(txbalarmhysteretichigh.Text);
                         }
                         catch
                         {
@@ -350,10 +347,10 @@ namespace DataTest
                         }
                         // The high alarm must be strictly above its hysteresis. For example, 40
                         // with a hysteresis of 38 is stored, while 40 with 40 is rejected.
-                        if (yj > wx)
+                        if (alarm > hysteresis)
                         {
-                            Form1.HAlarmTemp = yj;
-                            Form1.HHystereticTemp = wx;
+                            Form1.HAlarmTemp = alarm;
+                            Form1.HHystereticTemp = hysteresis;
                         }
                         else
                         {
@@ -388,11 +385,11 @@ namespace DataTest
                     }
                     if (txbalarmlow.Text != "" && txbalarmhystereticlow.Text != "")
                     {
-                        int yj = 0;
-                        int wx = 0;
+                        int alarm = 0;
+                        int hysteresis = 0;
                         try
                         {
-                            yj = Convert.ToInt32(txbalarmlow.Text);
+                            alarm = Convert.ToInt32(txbalarmlow.Text);
                         }
                         catch
                         {
@@ -405,7 +402,7 @@ namespace DataTest
                         }
                         try
                         {
-                            wx = Convert.ToInt32(txbalarmhystereticlow.Text);
+                            hysteresis = Convert.ToInt32(txbalarmhystereticlow.Text);
                         }
                         catch
                         {
@@ -418,10 +415,10 @@ namespace DataTest
                         }
                         // The low alarm must be strictly below its hysteresis. For example, -10
                         // with -8 is stored.
-                        if (yj < wx)
+                        if (alarm < hysteresis)
                         {
-                            Form1.LAlarmTemp = yj;
-                            Form1.LHystereticTemp = wx;
+                            Form1.LAlarmTemp = alarm;
+                            Form1.LHystereticTemp = hysteresis;
                         }
                         else
                         {
@@ -469,14 +466,14 @@ namespace DataTest
             Properties.Settings.Default.StartTime = timestr[1];
             // The interval is stored as the number followed directly by the combo text, for
             // example "5" + "Minutes" gives "5Minutes".
-            Properties.Settings.Default.IntervalTime = mebInterval.Text.ToString()+cbinterval.Text.ToString();
+            Properties.Settings.Default.IntervalTime = mebInterval.Text+cbinterval.Text;
             // Temperature offsets are normalised to one decimal place, for example "-3" becomes
             // "-3.0". Humidity offsets are stored exactly as typed.
             Properties.Settings.Default.InnerTempCalibration = Convert.ToDouble(ebInnerCalibration.Text).ToString("0.0");
             Properties.Settings.Default.InnerHumCalibration = ebInnerHCalibration.Text;
             Properties.Settings.Default.voltage = ebVol.Text;
             {
-                if (Form1.IsExitsOuter)
+                if (Form1.IsExistsOuter)
                 {
                     Properties.Settings.Default.OuterProbe0TempCalibration = Convert.ToDouble(ebOuter0Calibration.Text).ToString("0.0");
                     Properties.Settings.Default.OuterProbe0HumCalibration = ebOuter0HCalibration.Text;
@@ -524,7 +521,7 @@ namespace DataTest
                 Properties.Settings.Default.Save();
             }
         }
-        public void ColseForm()
+        public void CloseForm()
         {
             foreach (Form subform in mainform.MdiChildren)
             {
@@ -585,9 +582,9 @@ namespace DataTest
                     mainform.TemperUnit = "°C";
                 }
                 // Readings are converted only when the saved unit differs from the unit the data
-                // is currently held in (Form1.flag). Each conversion changes the stored values in
-                // place, so running it twice would scale them twice.
-                if (Form1.flag != Properties.Settings.Default.Unit)
+                // is currently held in (Form1.IsFahrenheit). Each conversion changes the stored
+                // values in place, so running it twice would scale them twice.
+                if (Form1.IsFahrenheit != Properties.Settings.Default.Unit)
                 {
                     SetProbeListTemp();
                     mainform.datalogin.dataGridView1.DataSource = null;
@@ -617,20 +614,20 @@ namespace DataTest
                     }
                     // The curve is built once the statistics are converted, since they set the
                     // range of its temperature axis.
-                    mainform.selectdeviec.CurveBind();
+                    mainform.selectdevice.CurveBind();
                     // setcolor is posted to the UI message queue, so it runs after this handler
                     // returns and after the grid and curve have been rebound with the converted
                     // values.
-                    this.BeginInvoke(new AsyncAction(mainform.selectdeviec.setcolor));
+                    this.BeginInvoke(new AsyncAction(mainform.selectdevice.setcolor));
                     // SaveDataFile runs on a thread-pool thread through the delegate's
                     // BeginInvoke, so the click does not wait for the data file write. Nothing
                     // here observes when it finishes or whether it fails.
                     AsyncAction save = new AsyncAction(OperatingFiles.SaveDataFile);
                     save.BeginInvoke(null, null);
-                    // flag is updated last. It records the unit the list and statistics are now
-                    // in, so a second click with the same unit skips the conversion block instead
-                    // of converting the values again.
-                    Form1.flag = Properties.Settings.Default.Unit;
+                    // IsFahrenheit is updated last. It records the unit the list and statistics are
+                    // now in, so a second click with the same unit skips the conversion block
+                    // instead of converting the values again.
+                    Form1.IsFahrenheit = Properties.Settings.Default.Unit;
                 }
             }
         }
@@ -681,7 +678,7 @@ namespace DataTest
             {
                 rbcelsius.Checked = true;
             }
-            if (Form1.IsExitsOuter)
+            if (Form1.IsExistsOuter)
             {
                 // Probe indexes run from 0 to outercount - 1. probeindex must fall in that range,
                 // or setting SelectedIndex throws.
@@ -716,14 +713,14 @@ namespace DataTest
                 DateTime dt = Convert.ToDateTime(temp);
                 dtpStartTime.Value = dt;
             }
-            string str = Properties.Settings.Default.IntervalTime;
-            if (str != "")
+            string interval = Properties.Settings.Default.IntervalTime;
+            if (interval != "")
             {
                 // The stored interval is the number followed by the unit word, as SetData stores
                 // it ("5Minutes"): the leading digits go into the number box, the rest is the unit.
-                string str2 = str.TrimStart("0123456789".ToCharArray());
-                mebInterval.Text = str.Substring(0, str.Length - str2.Length);
-                cbinterval.Text = str2;
+                string unit = interval.TrimStart("0123456789".ToCharArray());
+                mebInterval.Text = interval.Substring(0, interval.Length - unit.Length);
+                cbinterval.Text = unit;
             }
             if (Properties.Settings.Default.IsErase == "True")
             {
@@ -756,8 +753,8 @@ namespace DataTest
                 {
                     // The prefix and underscores are removed and the rest is parsed as a double.
                     // The voltage fields are shown only for values above 1.1.
-                    double temp3 = Convert.ToDouble(Form1.version.Replace("SmartLog_V", "").Replace("_", "").Trim());
-                    if (temp3 > 1.1)
+                    double version = Convert.ToDouble(Form1.version.Replace("SmartLog_V", "").Replace("_", "").Trim());
+                    if (version > 1.1)
                     {
                         ebVoltage.Visible = true;
                         ebVol.Visible = true;
@@ -811,7 +808,7 @@ namespace DataTest
             if (Properties.Settings.Default.Language)
             {
                 SetLanguage.SetLang("en", this, typeof(Settings));
-                SetLanguage.SetLang("en", this.mainform.selectdeviec, typeof(SelectDevice));
+                SetLanguage.SetLang("en", this.mainform.selectdevice, typeof(SelectDevice));
                 SetLanguage.SetLang("en", this.mainform.help, typeof(Help));
                 SetLanguage.SetLang("en", this.mainform.datalogin, typeof(Data_Login));
                 SetLanguage.SetLang("en", this.mainform.datacurve, typeof(Data_curve));
@@ -821,7 +818,7 @@ namespace DataTest
             else
             {
                 SetLanguage.SetLang("zh-TW", this, typeof(Settings));
-                SetLanguage.SetLang("zh-TW", this.mainform.selectdeviec, typeof(SelectDevice));
+                SetLanguage.SetLang("zh-TW", this.mainform.selectdevice, typeof(SelectDevice));
                 SetLanguage.SetLang("zh-TW", this.mainform.help, typeof(Help));
                 SetLanguage.SetLang("zh-TW", this.mainform.datalogin, typeof(Data_Login));
                 SetLanguage.SetLang("zh-TW", this.mainform.datacurve, typeof(Data_curve));
@@ -832,7 +829,7 @@ namespace DataTest
             this.mainform.deviceinfo.label1.Text = new OperatingFiles().GetDeviceInfoByLanguage;
             this.mainform.help.lblhelp.Text = new OperatingFiles().GetHelpByLanguage;
             this.mainform.datalogin.panel1.Height = mainheight;
-            if (Form1.IsExitsOuter)//外部探針
+            if (Form1.IsExistsOuter)//外部探針
             {
                 this.cbouter.Items.Clear();
                 for (int i = 0; i < Form1.outercount; i++)
@@ -879,20 +876,18 @@ namespace DataTest
             folderBrowserDialog1.ShowDialog();
             if (folderBrowserDialog1.SelectedPath != "")
             {
-                var drivers = DriveInfo.GetDrives();
-                foreach (var driver in drivers)
+                var drives = DriveInfo.GetDrives();
+                foreach (var drive in drives)
                 {
-                    if (driver.IsReady)
+                    if (drive.IsReady)
                     {
-                        string driveLabel = driver.VolumeLabel + "(" + driver.Name + ")";//获取当前的驱动器盘符和盘符名称
-                        var driverType = driver.DriveType;//获取驱动器类型
-                        if (driverType == DriveType.Fixed)
+                        if (drive.DriveType == DriveType.Fixed)//获取驱动器类型
                         {
                             // Contains matches the drive root anywhere in the path, not only at
                             // its start.
-                            if (folderBrowserDialog1.SelectedPath.Contains(driver.Name))
+                            if (folderBrowserDialog1.SelectedPath.Contains(drive.Name))
                             {
-                                mainform.LocalDiskFreeSpace = driver.TotalFreeSpace;
+                                mainform.LocalDiskFreeSpace = drive.TotalFreeSpace;
                             }
                         }
                     }

@@ -73,7 +73,7 @@ namespace DataTest.Tests
             Properties.Settings.Default.Reset();
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             // A new process starts with an empty drive list.
-            Form1.drivers.Clear();
+            Form1.drives.Clear();
             answer.Tick += Answer;
             answer.Start();
         }
@@ -91,10 +91,10 @@ namespace DataTest.Tests
         public Form1 StartWithLogger()
         {
             Start();
-            Form1.drivers.Clear();
-            Form1.drivers.Add(Drive);
-            Main.selectdeviec.comboBox1.Items.Clear();
-            Main.selectdeviec.comboBox1.Items.Add("LOGGER(" + Drive + ")");
+            Form1.drives.Clear();
+            Form1.drives.Add(Drive);
+            Main.selectdevice.comboBox1.Items.Clear();
+            Main.selectdevice.comboBox1.Items.Add("LOGGER(" + Drive + ")");
             return Main;
         }
 
@@ -112,7 +112,7 @@ namespace DataTest.Tests
         /// <summary>Picks the logger's drive in the select-device window and presses OK.</summary>
         public void Load()
         {
-            SelectDevice select = Main.selectdeviec;
+            SelectDevice select = Main.selectdevice;
             select.Show();
             select.comboBox1.SelectedIndex = 0;
             Field<Button>(select, "button1").PerformClick();

@@ -49,7 +49,7 @@ namespace DataTest.Tests
                 File.Delete(Path.Combine(app.Logger, "README.txt"));
                 app.Load();
                 Assert.Equal("The data within the device  under " + app.Logger + " read error!", main.lblshowtext.Text);
-                Assert.True(App.Field<Button>(main.selectdeviec, "button1").Enabled);
+                Assert.True(App.Field<Button>(main.selectdevice, "button1").Enabled);
             });
         }
 

@@ -20,13 +20,13 @@ namespace DataTest.Tests
             {
                 Form1 main = app.Start();
                 Assert.Equal("TempDataLog V2.2", main.Text);
-                Assert.All(new Form[] { main.selectdeviec, main.datalogin, main.datacurve, main.deviceinfo, main.help }, f => Assert.Same(main, f.MdiParent));
-                Assert.Same(main, main.selectdeviec.form1);
-                Assert.True(main.selectdeviec.Visible);
+                Assert.All(new Form[] { main.selectdevice, main.datalogin, main.datacurve, main.deviceinfo, main.help }, f => Assert.Same(main, f.MdiParent));
+                Assert.Same(main, main.selectdevice.form1);
+                Assert.True(main.selectdevice.Visible);
                 DriveInfo[] ready = DriveInfo.GetDrives().Where(d => d.IsReady).ToArray();
                 Assert.NotEmpty(ready);
-                Assert.Equal(ready.Select(d => d.Name), Form1.drivers);
-                Assert.Equal(ready.Select(d => d.VolumeLabel + "(" + d.Name + ")"), main.selectdeviec.comboBox1.Items.Cast<string>());
+                Assert.Equal(ready.Select(d => d.Name), Form1.drives);
+                Assert.Equal(ready.Select(d => d.VolumeLabel + "(" + d.Name + ")"), main.selectdevice.comboBox1.Items.Cast<string>());
                 main.Close();
                 Assert.True(main.IsDisposed);
             });
@@ -253,7 +253,7 @@ namespace DataTest.Tests
                 Func<string[]> texts = () => new[]
                 {
                     App.Field<Button>(settings, "button1").Text,
-                    App.Field<Button>(main.selectdeviec, "button1").Text,
+                    App.Field<Button>(main.selectdevice, "button1").Text,
                     main.help.Text,
                     main.deviceinfo.Text,
                     main.datalogin.Text,
