@@ -62,15 +62,15 @@ namespace DataTest
                 form1.lblshowtext.Text = "读取" + path + "目录下设备内数据出错！";
             }
         }
-        public void CopyFileText(string s, string ss)
+        public void CopyFileText(string source, string target)
         {
             if (Properties.Settings.Default.Language)
             {
-                form1.lblshowtext.Text = "Copy data file " +s+ " ------ " +ss;
+                form1.lblshowtext.Text = "Copy data file " +source+ " ------ " +target;
             }
             else
             {
-                form1.lblshowtext.Text = "正在复制文件" + s + "——" + ss;
+                form1.lblshowtext.Text = "正在复制文件" + source + "——" + target;
             }
         }
 
@@ -916,7 +916,7 @@ namespace DataTest
         #endregion
 
         public delegate void dlgShowText(string path);
-        public delegate void CopyText(string s, string ss);
+        public delegate void CopyText(string source, string target);
         /// <summary>
         /// Runs on the worker thread. When Drive is null it resets the statistics, finds the device
         /// files and copies them under Form1.configs or Form1.datafile. It then marshals SetUI to
