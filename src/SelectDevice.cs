@@ -85,8 +85,6 @@ namespace DataTest
 
         #region BindControl
 
-        public delegate void ControlBindData();
-
         /// <summary>
         /// Copies the statistics into Form1's labels, binds probelist to the grid, builds the chart
         /// and then colours the extreme rows. It must run on the UI thread.
