@@ -235,7 +235,7 @@ namespace DataTest.Tests
                 for (int f = 0; f < 3; f++)
                 {
                     string[] before = rows.Skip(7 * f).Take(7).ToArray();
-                    string written = App.WaitForFile(files[f], t => !t.Contains(before.Last()));
+                    string written = App.WaitForFile(files[f], t => t != "" && !t.Contains(before.Last()));
                     Assert.DoesNotContain(before.Last(), written);
                     Assert.Equal(before.Select(l => l.Split(',')[1]), written.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(',')[1]));
                 }
