@@ -582,19 +582,6 @@ namespace DataTest
                             if (sr.EndOfStream)
                             {
                                 sr.Close();
-                                if (j > 0)
-                                {
-                                    // i - 1 is the total number of rows so far, less those of the
-                                    // earlier files. For example, 100 rows in the first file give
-                                    // i = 101 and filesize[0] = 100. Another 50 rows give i = 151
-                                    // and filesize[1] = 151 - 100 - 1 = 50.
-                                    filesize[j] = i - filesize.Take(j).Sum() - 1;
-                                }
-                                else
-                                {
-                                    filesize[j] = i - 1;
-                                }
-
                                 break;
                             }
                             string str = sr.ReadLine();
@@ -604,7 +591,6 @@ namespace DataTest
                             // A line with no comma ends the reading of this file.
                             if (strarr.Length == 1)
                             {
-                                filesize[j] = i - filesize.Take(j).Sum() - 1;
                                 sr.Close();
                                 break;
                             }
@@ -618,7 +604,7 @@ namespace DataTest
                             ProbeInfo info = new ProbeInfo();
 
                             info.Probetype = Properties.Settings.Default.ProbeType;
-                            // Five strarr mean a temperature-only record and six strarr mean
+                            // Five fields mean a temperature-only record and six fields mean
                             // temperature plus humidity. Any other count is skipped without taking
                             // an Id.
                             if (strarr.Length == 5)
@@ -791,18 +777,14 @@ namespace DataTest
                         catch (Exception ex)
                         {
                             sr.Close();
-                            if (j > 0)
-                            {
-                                filesize[j] = i - filesize.Take(j).Sum() - 1;
-                            }
-                            else
-                            {
-                                filesize[j] = i - 1;
-                            }
                             break;
                         }
                        
                     } 
+                    // i - 1 is the total number of rows so far, less those of the earlier files.
+                    // For example, 100 rows in the first file give i = 101 and filesize[0] = 100.
+                    // Another 50 rows give i = 151 and filesize[1] = 151 - 100 - 1 = 50.
+                    filesize[j] = i - filesize.Take(j).Sum() - 1;
                 }
                    
                 // Only the first row whose temperature equals the maximum gets the arrow and gives
