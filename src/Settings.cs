@@ -805,26 +805,14 @@ namespace DataTest
         /// </summary>
         public void LanguageSet(int mainheight)
         {
-            if (Properties.Settings.Default.Language)
-            {
-                SetLanguage.SetLang("en", this, typeof(Settings));
-                SetLanguage.SetLang("en", this.mainform.selectdevice, typeof(SelectDevice));
-                SetLanguage.SetLang("en", this.mainform.help, typeof(Help));
-                SetLanguage.SetLang("en", this.mainform.datalogin, typeof(Data_Login));
-                SetLanguage.SetLang("en", this.mainform.datacurve, typeof(Data_curve));
-                SetLanguage.SetLang("en", this.mainform.deviceinfo, typeof(DeviceInfo));
-                this.mainform.datalogin.Text = "Temperature Monitor Data Log";
-            }
-            else
-            {
-                SetLanguage.SetLang("zh-TW", this, typeof(Settings));
-                SetLanguage.SetLang("zh-TW", this.mainform.selectdevice, typeof(SelectDevice));
-                SetLanguage.SetLang("zh-TW", this.mainform.help, typeof(Help));
-                SetLanguage.SetLang("zh-TW", this.mainform.datalogin, typeof(Data_Login));
-                SetLanguage.SetLang("zh-TW", this.mainform.datacurve, typeof(Data_curve));
-                SetLanguage.SetLang("zh-TW", this.mainform.deviceinfo, typeof(DeviceInfo));
-                this.mainform.datalogin.Text = "溫度監測資料記錄統計程式";
-            }
+            string culture = Properties.Settings.Default.Language ? "en" : "zh-TW";
+            SetLanguage.SetLang(culture, this, typeof(Settings));
+            SetLanguage.SetLang(culture, this.mainform.selectdevice, typeof(SelectDevice));
+            SetLanguage.SetLang(culture, this.mainform.help, typeof(Help));
+            SetLanguage.SetLang(culture, this.mainform.datalogin, typeof(Data_Login));
+            SetLanguage.SetLang(culture, this.mainform.datacurve, typeof(Data_curve));
+            SetLanguage.SetLang(culture, this.mainform.deviceinfo, typeof(DeviceInfo));
+            this.mainform.datalogin.Text = Properties.Settings.Default.Language ? "Temperature Monitor Data Log" : "溫度監測資料記錄統計程式";
             this.mainform.ChangMainFormLanguage();
             this.mainform.deviceinfo.label1.Text = new OperatingFiles().GetDeviceInfoByLanguage;
             this.mainform.help.lblhelp.Text = new OperatingFiles().GetHelpByLanguage;
