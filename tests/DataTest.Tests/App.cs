@@ -153,13 +153,18 @@ namespace DataTest.Tests
             }
         }
 
-        /// <summary>Waits, pumping, until the file's text satisfies the condition.</summary>
+        /// <summary>
+        /// Waits, pumping, until the file's text satisfies the condition. It reads sharing write access,
+        /// as under Mono a writer that meets a FileShare.Read reader fails after emptying the file.
+        /// </summary>
         public static string WaitForFile(string path, Func<string, bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (true)
             {
-                string text = File.ReadAllText(path);
+                string text;
+                using (StreamReader reader = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                    text = reader.ReadToEnd();
                 if (condition(text) || DateTime.Now > end) return text;
                 Pump();
             }
